@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
-namespace ChampionOpenAPI_CSharp
+namespace ChampionOpenAPI_VB
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
@@ -19,12 +19,6 @@ namespace ChampionOpenAPI_CSharp
         /// updates it on its own when the login state of the control changes.
         /// </summary>
         bool g_bLoginYN = false; // Login or not ?
-        /// <summary>
-        /// A single bool for the whole form. It records one on/off state, not one per stock code or
-        /// per tab. The domestic, overseas and futures/options tabs each have their own set and
-        /// unset buttons, but all of them share this one flag if they use it.
-        /// </summary>
-        bool g_bSetReal = false; // Set Real or not ?
 
 
         #region Vistual Studio Code
@@ -484,144 +478,18 @@ namespace ChampionOpenAPI_CSharp
         public System.Windows.Forms.ColumnHeader ColumnHeader231;
         public System.Windows.Forms.ColumnHeader ColumnHeader232;
         public System.Windows.Forms.ColumnHeader ColumnHeader233;
-        public System.Windows.Forms.ColumnHeader ColumnHeader234;
-        public System.Windows.Forms.ColumnHeader ColumnHeader235;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader236;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader237;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader238;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader239;
-        public System.Windows.Forms.Button Btn_FOJanList;
-        public System.Windows.Forms.ListView LV_FOJanListH;
-        public System.Windows.Forms.ColumnHeader ColumnHeader240;
-        public System.Windows.Forms.ColumnHeader ColumnHeader241;
-        public System.Windows.Forms.ColumnHeader ColumnHeader242;
-        public System.Windows.Forms.ColumnHeader ColumnHeader243;
-        public System.Windows.Forms.ColumnHeader ColumnHeader244;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader245;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader246;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader247;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader248;
-        public System.Windows.Forms.GroupBox GroupBox6;
-        public System.Windows.Forms.Button Btn_FOCheNext;
-        public System.Windows.Forms.Button Btn_FOCheList;
-        public System.Windows.Forms.ListView LV_FOCheList;
-        public System.Windows.Forms.ColumnHeader ColumnHeader249;
-        public System.Windows.Forms.ColumnHeader ColumnHeader250;
-        public System.Windows.Forms.ColumnHeader ColumnHeader251;
-        public System.Windows.Forms.ColumnHeader ColumnHeader252;
-        public System.Windows.Forms.ColumnHeader ColumnHeader253;
-        public System.Windows.Forms.ColumnHeader ColumnHeader254;
-        public System.Windows.Forms.ColumnHeader ColumnHeader255;
-        public System.Windows.Forms.ColumnHeader ColumnHeader256;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader257;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader258;
-        public System.Windows.Forms.ListView LV_FOCheListH;
-        public System.Windows.Forms.ColumnHeader ColumnHeader259;
-        public System.Windows.Forms.ColumnHeader ColumnHeader260;
-        public System.Windows.Forms.ColumnHeader ColumnHeader261;
-        public System.Windows.Forms.ColumnHeader ColumnHeader262;
-        public System.Windows.Forms.ColumnHeader ColumnHeader263;
-        public System.Windows.Forms.ColumnHeader ColumnHeader264;
-        public System.Windows.Forms.ColumnHeader ColumnHeader265;
-        public System.Windows.Forms.ColumnHeader ColumnHeader266;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader267;
-        internal System.Windows.Forms.ColumnHeader ColumnHeader268;
-        public System.Windows.Forms.GroupBox GroupBox9;
         public System.Windows.Forms.Label label25;
         public System.Windows.Forms.Label label26;
         public System.Windows.Forms.Label label27;
-        public System.Windows.Forms.TextBox TB_FOOrdNo;
-        public System.Windows.Forms.TextBox TB_FOOrgOrdNo;
-        public System.Windows.Forms.TextBox TB_FOOrdPrc;
-        public System.Windows.Forms.Button Btn_FOCancelOrd;
-        public System.Windows.Forms.Button Btn_FOModifyOrd;
-        public System.Windows.Forms.Button Btn_FOSellOrd;
         public System.Windows.Forms.Label label28;
-        public System.Windows.Forms.TextBox TB_FOAccNo;
-        public System.Windows.Forms.Button Btn_FOBuyOrd;
-        /// <summary>
-        /// Same rule as UD_OrdQty: the value is a decimal, clamped to the control's range, and
-        /// needs converting before use.
-        /// </summary>
-        public System.Windows.Forms.NumericUpDown UD_FOOrdQty;
         public System.Windows.Forms.Label label29;
         public System.Windows.Forms.Label label30;
         public System.Windows.Forms.Label label31;
-        /// <summary>
-        /// SelectedIndex is -1 until an item is chosen.
-        /// </summary>
-        public System.Windows.Forms.ComboBox CB_FOOrdType;
-        public System.Windows.Forms.TextBox TB_FOAccPwd;
-        public System.Windows.Forms.TextBox TB_FOOrdJmCode;
         public System.Windows.Forms.Label label32;
         private System.Windows.Forms.TabPage tabPage9;
-        public System.Windows.Forms.Panel panel9;
-        public System.Windows.Forms.GroupBox groupBox10;
-        public System.Windows.Forms.ListView LV_027List;
-        public System.Windows.Forms.ColumnHeader columnHeader269;
-        public System.Windows.Forms.ColumnHeader columnHeader270;
-        public System.Windows.Forms.ColumnHeader columnHeader271;
-        public System.Windows.Forms.ColumnHeader columnHeader272;
-        public System.Windows.Forms.ColumnHeader columnHeader273;
-        internal System.Windows.Forms.ColumnHeader columnHeader274;
-        internal System.Windows.Forms.ColumnHeader columnHeader275;
-        internal System.Windows.Forms.ColumnHeader columnHeader276;
-        public System.Windows.Forms.ListView LV_027ListH;
-        public System.Windows.Forms.ColumnHeader columnHeader278;
-        public System.Windows.Forms.ColumnHeader columnHeader279;
-        public System.Windows.Forms.ColumnHeader columnHeader280;
-        public System.Windows.Forms.ColumnHeader columnHeader281;
-        public System.Windows.Forms.ColumnHeader columnHeader282;
-        internal System.Windows.Forms.ColumnHeader columnHeader283;
-        internal System.Windows.Forms.ColumnHeader columnHeader284;
-        public System.Windows.Forms.GroupBox groupBox11;
-        public System.Windows.Forms.ListView LV_007List;
-        public System.Windows.Forms.ColumnHeader columnHeader287;
-        public System.Windows.Forms.ColumnHeader columnHeader288;
-        public System.Windows.Forms.ColumnHeader columnHeader289;
-        public System.Windows.Forms.ColumnHeader columnHeader290;
-        public System.Windows.Forms.ColumnHeader columnHeader291;
-        public System.Windows.Forms.ColumnHeader columnHeader292;
-        public System.Windows.Forms.ColumnHeader columnHeader293;
-        public System.Windows.Forms.ListView LV_007ListH;
-        public System.Windows.Forms.ColumnHeader columnHeader297;
-        public System.Windows.Forms.ColumnHeader columnHeader298;
-        public System.Windows.Forms.ColumnHeader columnHeader299;
-        public System.Windows.Forms.ColumnHeader columnHeader300;
-        public System.Windows.Forms.ColumnHeader columnHeader301;
-        public System.Windows.Forms.ColumnHeader columnHeader302;
-        public System.Windows.Forms.ColumnHeader columnHeader303;
-        public System.Windows.Forms.GroupBox groupBox12;
-        public System.Windows.Forms.Button Btn_007;
-        public System.Windows.Forms.Button Btn_CondiClearReal;
-        public System.Windows.Forms.Button Btn_CondiSetReal;
-        private System.Windows.Forms.TextBox TB_RealMsg;
-        public System.Windows.Forms.ListView LV_028List;
-        public System.Windows.Forms.ColumnHeader columnHeader277;
-        public System.Windows.Forms.ColumnHeader columnHeader285;
-        /// <summary>
-        /// The only ListView here without an LV_ prefix. Searching by that prefix will miss it.
-        /// </summary>
-        public System.Windows.Forms.ListView listView2;
-        public System.Windows.Forms.ColumnHeader columnHeader286;
-        public System.Windows.Forms.ColumnHeader columnHeader295;
-        private System.Windows.Forms.ColumnHeader columnHeader294;
-        public System.Windows.Forms.Button Btn_027;
         public System.Windows.Forms.Label label23;
-        public System.Windows.Forms.Label Label33;
-        public System.Windows.Forms.TextBox TB_EditCnt;
-        public System.Windows.Forms.TextBox TB_EditList;
         private System.Windows.Forms.Button button1;
-        /// <summary>
-        /// Despite its name, this is a TextBox, so its content is read through Text as a string.
-        /// </summary>
-        private System.Windows.Forms.TextBox ComCode;
         private System.Windows.Forms.Label label34;
-        /// <summary>
-        /// Checked is a plain bool. CheckState gives the same information unless the box is set to
-        /// three-state.
-        /// </summary>
-        private System.Windows.Forms.CheckBox ChkPartner;
         /// <summary>
         /// An ActiveX control wrapped by an AxHost-derived class. AxHost requires a single-threaded
         /// apartment thread, so create it and call it on the UI thread, and expect its events to

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
+using AxChampionCommAgentLib;
 
 namespace ChampionOpenAPI_VB
 {
@@ -318,6 +319,13 @@ public partial class Form1 : System.Windows.Forms.Form
         set;
     }
 
+    public Form1()
+    {
+        Load += Form1_Load;
+        FormClosing += Form1_form_Closing;
+        InitializeComponent();
+    }
+
     /// <summary>
     /// Controls are reset on load, so every query button starts disabled until login succeeds.
     /// </summary>
@@ -467,6 +475,75 @@ public partial class Form1 : System.Windows.Forms.Form
         AxChampionCommAgent1.AllUnRegisterReal();
         AxChampionCommAgent1.CommTerminate(1);
     }
+
+    private void Btn_VerChk_Click(object sender, EventArgs e)
+    {
+        g_nVersionPassKey = AxChampionCommAgent1.CommVersionCheck();
+        if (g_nVersionPassKey <= 0)
+        {
+            g_sMsg = Strings.Trim(AxChampionCommAgent1.GetLastErrMsg());
+            _ = Interaction.MsgBox(g_sMsg, MsgBoxStyle.OkOnly, "버전 체크 실패");
+            return;
+        }
+        g_sMsg = "버전 체크 성공";
+        _ = Interaction.MsgBox(g_sMsg, MsgBoxStyle.OkOnly, "버전 체크");
+    }
+
+    private void Btn_Login_Click(object sender, EventArgs e)
+    {
+        string sID = Strings.Trim(TB_ID.Text);
+        int ret = AxChampionCommAgent1.CommLogin(g_nVersionPassKey, sID, TB_Pwd.Text, TB_CretPwd.Text);
+        if (ret <= 0)
+        {
+            g_sMsg = Strings.Trim(AxChampionCommAgent1.GetLastErrMsg());
+            _ = Interaction.MsgBox(g_sMsg, MsgBoxStyle.OkOnly, "로그인 실패");
+            return;
+        }
+        g_bLogin = true;
+        g_sLoginId = sID;
+        g_sMsg = "로그인 성공";
+        Btn_Login.Enabled = false;
+        // 로그아웃(SetLogout)에서 막은 버튼을 다시 사용할 수 있게 한다.
+        foreach (Button btn in new Button[] { Btn_Logout, Btn_Search, Btn_SetReal, Btn_UnReal, Btn_Kwansim, Btn_GBSearch, Btn_GBSetReal, Btn_GBUnReal, Btn_GBKwansim, Btn_FOSearch, Btn_FOSetReal, Btn_FOUnReal })
+            btn.Enabled = true;
+    }
+
+    private void Btn_Logout_Click(object sender, EventArgs e)
+    {
+        SetLogout();
+    }
+
+    // 조회/주문 응답을 TR코드별 출력 함수로 보낸다.
+    private void AxChampionCommAgent1_OnGetTranData(object sender, OnGetTranDataEvent e)
+    {
+        string sTrCode = e.sTrCode;
+        if (sTrCode == g_sTrcode_Sise)
+            OnGetData_Sise();
+        else if (sTrCode == g_sTrcode_Hoga)
+            OnGetData_Hoga();
+        else if (sTrCode == g_sTrcode_Che)
+            OnGetData_Che();
+        else if (sTrCode == g_sTrcode_007)
+            OnGetData_007();
+        else if (sTrCode == g_sTrcode_027)
+            OnGetData_027();
+        else if (sTrCode == g_sTrcode_028)
+            OnGetData_028();
+    }
+
+    private void AxChampionCommAgent1_OnGetRealData(object sender, OnGetRealDataEvent e)
+    {
+    }
+
+    private void Btn_FOBuyOrd_Click(object sender, EventArgs e) { }
+    private void Btn_FOSellOrd_Click(object sender, EventArgs e) { }
+    private void Btn_FOModifyOrd_Click(object sender, EventArgs e) { }
+    private void Btn_FOCancelOrd_Click(object sender, EventArgs e) { }
+    private void Btn_FOJanList_Click(object sender, EventArgs e) { }
+    private void Btn_FOCheList_Click(object sender, EventArgs e) { }
+    private void Btn_FOCheNext_Click(object sender, EventArgs e) { }
+    private void TB_FOAccPwd_KeyUp(object sender, KeyEventArgs e) { }
+    private void Btn_007_Click(object sender, EventArgs e) { }
 
     private void Requset_Sise(string sCode)
     {

@@ -11,8 +11,6 @@ namespace ChampionOpenAPI_VB
     [DesignerGenerated]
     public partial class Form1 : Form
     {
-        private IContainer components;
-
         private GroupBox _groupBox1;
 
         private Button _Btn_VerChk;
@@ -806,192 +804,6 @@ namespace ChampionOpenAPI_VB
 
         private ColumnHeader _ColumnHeader233;
 
-        private ColumnHeader _ColumnHeader234;
-
-        private ColumnHeader _ColumnHeader235;
-
-        private ColumnHeader _ColumnHeader236;
-
-        private ColumnHeader _ColumnHeader237;
-
-        private ColumnHeader _ColumnHeader238;
-
-        private ColumnHeader _ColumnHeader239;
-
-        private Button _Btn_FOJanList;
-
-        private ListView _LV_FOJanListH;
-
-        private ColumnHeader _ColumnHeader240;
-
-        private ColumnHeader _ColumnHeader241;
-
-        private ColumnHeader _ColumnHeader242;
-
-        private ColumnHeader _ColumnHeader243;
-
-        private ColumnHeader _ColumnHeader244;
-
-        private ColumnHeader _ColumnHeader245;
-
-        private ColumnHeader _ColumnHeader246;
-
-        private ColumnHeader _ColumnHeader247;
-
-        private ColumnHeader _ColumnHeader248;
-
-        private GroupBox _GroupBox6;
-
-        private Button _Btn_FOCheNext;
-
-        private Button _Btn_FOCheList;
-
-        private ListView _LV_FOCheList;
-
-        private ColumnHeader _ColumnHeader249;
-
-        private ColumnHeader _ColumnHeader250;
-
-        private ColumnHeader _ColumnHeader251;
-
-        private ColumnHeader _ColumnHeader252;
-
-        private ColumnHeader _ColumnHeader253;
-
-        private ColumnHeader _ColumnHeader254;
-
-        private ColumnHeader _ColumnHeader255;
-
-        private ColumnHeader _ColumnHeader256;
-
-        private ColumnHeader _ColumnHeader257;
-
-        private ColumnHeader _ColumnHeader258;
-
-        private ListView _LV_FOCheListH;
-
-        private ColumnHeader _ColumnHeader259;
-
-        private ColumnHeader _ColumnHeader260;
-
-        private ColumnHeader _ColumnHeader261;
-
-        private ColumnHeader _ColumnHeader262;
-
-        private ColumnHeader _ColumnHeader263;
-
-        private ColumnHeader _ColumnHeader264;
-
-        private ColumnHeader _ColumnHeader265;
-
-        private ColumnHeader _ColumnHeader266;
-
-        private ColumnHeader _ColumnHeader267;
-
-        private ColumnHeader _ColumnHeader268;
-
-        private GroupBox _GroupBox9;
-
-        private Label _Label23;
-
-        private Label _Label25;
-
-        private Label _Label26;
-
-        private TextBox _TB_FOOrdNo;
-
-        private TextBox _TB_FOOrgOrdNo;
-
-        private TextBox _TB_FOOrdPrc;
-
-        private Button _Btn_FOCancelOrd;
-
-        private Button _Btn_FOModifyOrd;
-
-        private Button _Btn_FOSellOrd;
-
-        private Label _Label27;
-
-        private TextBox _TB_FOAccNo;
-
-        private Button _Btn_FOBuyOrd;
-
-        private NumericUpDown _UD_FOOrdQty;
-
-        private Label _Label28;
-
-        private Label _Label29;
-
-        private Label _Label30;
-
-        private ComboBox _CB_FOOrdType;
-
-        private TextBox _TB_FOAccPwd;
-
-        private TextBox _TB_FOOrdJmCode;
-
-        private Label _Label31;
-
-        private TabPage _TabPage9;
-
-        private Panel _panel9;
-
-        private GroupBox _groupBox10;
-
-        private ListView _LV_027List;
-
-        private ColumnHeader _columnHeader269;
-
-        private ColumnHeader _columnHeader270;
-
-        private ColumnHeader _columnHeader271;
-
-        private ColumnHeader _columnHeader272;
-
-        private ColumnHeader _columnHeader273;
-
-        private ColumnHeader _columnHeader274;
-
-        private ColumnHeader _columnHeader275;
-
-        private ColumnHeader _columnHeader276;
-
-        private ListView _LV_027ListH;
-
-        private ColumnHeader _columnHeader278;
-
-        private ColumnHeader _columnHeader279;
-
-        private ColumnHeader _columnHeader280;
-
-        private ColumnHeader _columnHeader281;
-
-        private ColumnHeader _columnHeader282;
-
-        private ColumnHeader _columnHeader283;
-
-        private ColumnHeader _columnHeader284;
-
-        private ColumnHeader _columnHeader294;
-
-        private GroupBox _groupBox11;
-
-        private Button _Btn_007;
-
-        private ListView _LV_007List;
-
-        private ColumnHeader _columnHeader287;
-
-        private ColumnHeader _columnHeader288;
-
-        private ColumnHeader _columnHeader289;
-
-        private ColumnHeader _columnHeader290;
-
-        private ColumnHeader _columnHeader291;
-
-        private ColumnHeader _columnHeader292;
-
         private ColumnHeader _columnHeader293;
 
         private ListView _LV_007ListH;
@@ -1026,12 +838,6 @@ namespace ChampionOpenAPI_VB
 
         private ColumnHeader _columnHeader295;
 
-        private Button _Btn_CondiClearReal;
-
-        private Button _Btn_CondiSetReal;
-
-        private Button _Btn_027;
-
         private Label _Label32;
 
         private Label _Label33;
@@ -1043,8 +849,6 @@ namespace ChampionOpenAPI_VB
         private TextBox _TB_EditCnt;
 
         private TextBox _TB_EditList;
-
-        private Button _AccBtn;
 
         private TextBox _ComCode;
 

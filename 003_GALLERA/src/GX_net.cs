@@ -13,6 +13,7 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using GALLERA;
+using ChampionOpenAPI_VB;
 
 namespace GALLERA
 {
@@ -334,7 +335,7 @@ namespace GALLERA
             Application.EnableVisualStyles();
             // This must run before any window is created.
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new MainForm());
+            Application.Run(new Form1());
         }
     }
 
