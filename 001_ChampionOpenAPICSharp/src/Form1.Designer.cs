@@ -767,6 +767,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_Search.Location = new Point(158, 8);
             this.Btn_Search.Size = new Size(60, 25);
             this.Btn_Search.Text = "조회";
+            this.Btn_Search.Click += new System.EventHandler(this.Btn_Search_Click);
             // TabPage2
             this.TabPage2.Controls.Add(this.Panel2);
             this.TabPage2.Text = "국내 관심종목";
@@ -777,10 +778,12 @@ namespace ChampionOpenAPI_VB
             this.Btn_UnReal.Location = new Point(556, 8);
             this.Btn_UnReal.Size = new Size(90, 25);
             this.Btn_UnReal.Text = "실시간 해제";
+            this.Btn_UnReal.Click += new System.EventHandler(this.Btn_UnReal_Click);
             // Btn_SetReal
             this.Btn_SetReal.Location = new Point(460, 8);
             this.Btn_SetReal.Size = new Size(90, 25);
             this.Btn_SetReal.Text = "실시간 등록";
+            this.Btn_SetReal.Click += new System.EventHandler(this.Btn_SetReal_Click);
             // panel3
             this.panel3.Controls.Add(this.groupBox8);
             this.panel3.Controls.Add(this.groupBox7);
@@ -823,6 +826,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_JanList.Location = new Point(10, 18);
             this.Btn_JanList.Size = new Size(80, 25);
             this.Btn_JanList.Text = "잔고 조회";
+            this.Btn_JanList.Click += new System.EventHandler(this.Btn_JanList_Click);
             // LV_JanListH
             this.LV_JanListH.Location = new Point(10, 48);
             this.LV_JanListH.Size = new Size(630, 22);
@@ -859,6 +863,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_CheList.Location = new Point(10, 18);
             this.Btn_CheList.Size = new Size(80, 25);
             this.Btn_CheList.Text = "체결 조회";
+            this.Btn_CheList.Click += new System.EventHandler(this.Btn_CheList_Click);
             // LV_CheList
             this.LV_CheList.Location = new Point(10, 70);
             this.LV_CheList.Size = new Size(938, 250);
@@ -940,14 +945,17 @@ namespace ChampionOpenAPI_VB
             this.Btn_CancelOrd.Location = new Point(220, 232);
             this.Btn_CancelOrd.Size = new Size(64, 25);
             this.Btn_CancelOrd.Text = "취소";
+            this.Btn_CancelOrd.Click += new System.EventHandler(this.Btn_CancelOrd_Click);
             // Btn_ModifyOrd
             this.Btn_ModifyOrd.Location = new Point(150, 232);
             this.Btn_ModifyOrd.Size = new Size(64, 25);
             this.Btn_ModifyOrd.Text = "정정";
+            this.Btn_ModifyOrd.Click += new System.EventHandler(this.Btn_ModifyOrd_Click);
             // Btn_SellOrd
             this.Btn_SellOrd.Location = new Point(80, 232);
             this.Btn_SellOrd.Size = new Size(64, 25);
             this.Btn_SellOrd.Text = "매도";
+            this.Btn_SellOrd.Click += new System.EventHandler(this.Btn_SellOrd_Click);
             // Label5
             this.Label5.Location = new Point(10, 23);
             this.Label5.Size = new Size(95, 18);
@@ -959,6 +967,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_BuyOrd.Location = new Point(10, 232);
             this.Btn_BuyOrd.Size = new Size(64, 25);
             this.Btn_BuyOrd.Text = "매수";
+            this.Btn_BuyOrd.Click += new System.EventHandler(this.Btn_BuyOrd_Click);
             // UD_OrdQty
             this.UD_OrdQty.Location = new Point(110, 98);
             this.UD_OrdQty.Size = new Size(170, 21);
@@ -1016,6 +1025,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_Kwansim.Location = new Point(10, 8);
             this.Btn_Kwansim.Size = new Size(110, 25);
             this.Btn_Kwansim.Text = "관심종목 조회";
+            this.Btn_Kwansim.Click += new System.EventHandler(this.Btn_Kwansim_Click);
             // LV_Kwansim
             this.LV_Kwansim.Location = new Point(10, 62);
             this.LV_Kwansim.Size = new Size(950, 570);
@@ -1106,10 +1116,12 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBUnReal.Location = new Point(556, 8);
             this.Btn_GBUnReal.Size = new Size(90, 25);
             this.Btn_GBUnReal.Text = "실시간 해제";
+            this.Btn_GBUnReal.Click += new System.EventHandler(this.Btn_GBUnReal_Click);
             // Btn_GBSetReal
             this.Btn_GBSetReal.Location = new Point(460, 8);
             this.Btn_GBSetReal.Size = new Size(90, 25);
             this.Btn_GBSetReal.Text = "실시간 등록";
+            this.Btn_GBSetReal.Click += new System.EventHandler(this.Btn_GBSetReal_Click);
             // LB_GBJmName
             this.LB_GBJmName.Location = new Point(228, 13);
             this.LB_GBJmName.Size = new Size(220, 18);
@@ -1274,6 +1286,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBSearch.Location = new Point(158, 8);
             this.Btn_GBSearch.Size = new Size(60, 25);
             this.Btn_GBSearch.Text = "조회";
+            this.Btn_GBSearch.Click += new System.EventHandler(this.Btn_GBSearch_Click);
             // panel5
             this.panel5.Controls.Add(this.Btn_GBKwansim);
             this.panel5.Controls.Add(this.LV_GBKwansim);
@@ -1283,6 +1296,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBKwansim.Location = new Point(10, 8);
             this.Btn_GBKwansim.Size = new Size(110, 25);
             this.Btn_GBKwansim.Text = "관심종목 조회";
+            this.Btn_GBKwansim.Click += new System.EventHandler(this.Btn_GBKwansim_Click);
             // LV_GBKwansim
             this.LV_GBKwansim.Location = new Point(10, 62);
             this.LV_GBKwansim.Size = new Size(950, 570);
@@ -1348,6 +1362,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBAccInfo.Location = new Point(8, 300);
             this.Btn_GBAccInfo.Size = new Size(110, 25);
             this.Btn_GBAccInfo.Text = "계좌정보 조회";
+            this.Btn_GBAccInfo.Click += new System.EventHandler(this.Btn_GBAccInfo_Click);
             // LV_AccInfo
             this.LV_AccInfo.Location = new Point(8, 352);
             this.LV_AccInfo.Size = new Size(300, 100);
@@ -1408,6 +1423,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBJanList.Location = new Point(10, 18);
             this.Btn_GBJanList.Size = new Size(80, 25);
             this.Btn_GBJanList.Text = "잔고 조회";
+            this.Btn_GBJanList.Click += new System.EventHandler(this.Btn_GBJanList_Click);
             // LV_GBJanListH
             this.LV_GBJanListH.Location = new Point(10, 48);
             this.LV_GBJanListH.Size = new Size(630, 22);
@@ -1465,6 +1481,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBCheList.Location = new Point(10, 18);
             this.Btn_GBCheList.Size = new Size(80, 25);
             this.Btn_GBCheList.Text = "체결 조회";
+            this.Btn_GBCheList.Click += new System.EventHandler(this.Btn_GBCheList_Click);
             // LV_GBCheList
             this.LV_GBCheList.Location = new Point(10, 98);
             this.LV_GBCheList.Size = new Size(630, 272);
@@ -1577,14 +1594,17 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBCancelOrd.Location = new Point(220, 258);
             this.Btn_GBCancelOrd.Size = new Size(64, 25);
             this.Btn_GBCancelOrd.Text = "취소";
+            this.Btn_GBCancelOrd.Click += new System.EventHandler(this.Btn_GBCancelOrd_Click);
             // Btn_GBModifyOrd
             this.Btn_GBModifyOrd.Location = new Point(150, 258);
             this.Btn_GBModifyOrd.Size = new Size(64, 25);
             this.Btn_GBModifyOrd.Text = "정정";
+            this.Btn_GBModifyOrd.Click += new System.EventHandler(this.Btn_GBModifyOrd_Click);
             // Btn_GBSellOrd
             this.Btn_GBSellOrd.Location = new Point(80, 258);
             this.Btn_GBSellOrd.Size = new Size(64, 25);
             this.Btn_GBSellOrd.Text = "매도";
+            this.Btn_GBSellOrd.Click += new System.EventHandler(this.Btn_GBSellOrd_Click);
             // label17
             this.label17.Location = new Point(10, 49);
             this.label17.Size = new Size(95, 18);
@@ -1596,6 +1616,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_GBBuyOrd.Location = new Point(10, 258);
             this.Btn_GBBuyOrd.Size = new Size(64, 25);
             this.Btn_GBBuyOrd.Text = "매수";
+            this.Btn_GBBuyOrd.Click += new System.EventHandler(this.Btn_GBBuyOrd_Click);
             // UD_GBOrdQty
             this.UD_GBOrdQty.Location = new Point(110, 124);
             this.UD_GBOrdQty.Size = new Size(170, 21);
@@ -1632,21 +1653,25 @@ namespace ChampionOpenAPI_VB
             this.Btn_JanNext.Size = new Size(60, 25);
             this.Btn_JanNext.Text = "다음";
             this.Btn_JanNext.Enabled = false;
+            this.Btn_JanNext.Click += new System.EventHandler(this.Btn_JanNext_Click);
             // Btn_GBJanNext
             this.Btn_GBJanNext.Location = new Point(96, 18);
             this.Btn_GBJanNext.Size = new Size(60, 25);
             this.Btn_GBJanNext.Text = "다음";
             this.Btn_GBJanNext.Enabled = false;
+            this.Btn_GBJanNext.Click += new System.EventHandler(this.Btn_GBJanNext_Click);
             // Btn_CheNext
             this.Btn_CheNext.Location = new Point(96, 18);
             this.Btn_CheNext.Size = new Size(60, 25);
             this.Btn_CheNext.Text = "다음";
             this.Btn_CheNext.Enabled = false;
+            this.Btn_CheNext.Click += new System.EventHandler(this.Btn_CheNext_Click);
             // Btn_GBCheNext
             this.Btn_GBCheNext.Location = new Point(96, 18);
             this.Btn_GBCheNext.Size = new Size(60, 25);
             this.Btn_GBCheNext.Text = "다음";
             this.Btn_GBCheNext.Enabled = false;
+            this.Btn_GBCheNext.Click += new System.EventHandler(this.Btn_GBCheNext_Click);
             // tabPage7
             this.tabPage7.Controls.Add(this.Panel7);
             this.tabPage7.Text = "선물옵션 시세";
@@ -1670,10 +1695,12 @@ namespace ChampionOpenAPI_VB
             this.Btn_FOUnReal.Location = new Point(556, 8);
             this.Btn_FOUnReal.Size = new Size(90, 25);
             this.Btn_FOUnReal.Text = "실시간 해제";
+            this.Btn_FOUnReal.Click += new System.EventHandler(this.Btn_FOUnReal_Click);
             // Btn_FOSetReal
             this.Btn_FOSetReal.Location = new Point(460, 8);
             this.Btn_FOSetReal.Size = new Size(90, 25);
             this.Btn_FOSetReal.Text = "실시간 등록";
+            this.Btn_FOSetReal.Click += new System.EventHandler(this.Btn_FOSetReal_Click);
             // LB_FOJmName
             this.LB_FOJmName.Location = new Point(228, 13);
             this.LB_FOJmName.Size = new Size(220, 18);
@@ -1834,6 +1861,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_FOSearch.Location = new Point(158, 8);
             this.Btn_FOSearch.Size = new Size(60, 25);
             this.Btn_FOSearch.Text = "조회";
+            this.Btn_FOSearch.Click += new System.EventHandler(this.Btn_FOSearch_Click);
             // tabPage8
             this.tabPage8.Controls.Add(this.Panel8);
             this.tabPage8.Text = "선물옵션 주문/잔고/체결";
@@ -1855,6 +1883,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_FOJanNext.Size = new Size(60, 25);
             this.Btn_FOJanNext.Text = "다음";
             this.Btn_FOJanNext.Enabled = false;
+            this.Btn_FOJanNext.Click += new System.EventHandler(this.Btn_FOJanNext_Click);
             // LV_FOJanList
             this.LV_FOJanList.Location = new Point(10, 70);
             this.LV_FOJanList.Size = new Size(630, 170);

@@ -169,7 +169,7 @@ namespace ChampionOpenAPI_VB
             string strRegSeq = Strings.Trim(this.AxChampionCommAgent1.GetTranOutputData(this.g_sTrcode_028, "OutRec1", "SREGSEQ", 0));
             this.LV_028List.Items[5].SubItems[1].Text = strRegSeq;
             strText = Strings.Trim(this.AxChampionCommAgent1.GetTranOutputData(this.g_sTrcode_028, "OutRec1", "SERRMSG", 0));
-            if (Operators.CompareString(strGubun, "D", false) == 0)
+            if (Operators.CompareString(strGubun, "E", false) == 0)
             {
                 if (Strings.Len(this.g_sOldRealKey) > 0)
                 {

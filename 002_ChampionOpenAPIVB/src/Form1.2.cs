@@ -518,11 +518,50 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         string sTrCode = e.sTrCode;
         if (sTrCode == g_sTrcode_Sise)
-            OnGetData_Sise();
+            OnGetData_Sise(sTrCode, LB_JmName, LV_Sise, "###,##0");
         else if (sTrCode == g_sTrcode_Hoga)
-            OnGetData_Hoga();
+            OnGetData_Hoga(sTrCode, LV_MedoHoga, LV_MesuHoga, LV_HogaTot, 10, "###,###");
         else if (sTrCode == g_sTrcode_Che)
-            OnGetData_Che();
+            OnGetData_Che(sTrCode, LV_CheSise, "###,##0");
+        else if (sTrCode == g_sTrcode_Kwansim)
+            OnGetData_List(sTrCode, LV_Kwansim, KwansimFields, "###,##0", null, "");
+        else if (sTrCode == g_sTrcode_BSOrder | sTrCode == g_sTrcode_MCOrder)
+            OnGetData_Order(sTrCode, TB_OrdNo);
+        else if (sTrCode == g_sTrcode_CheList)
+            g_sNextKey_Che = OnGetData_List(sTrCode, LV_CheList, CheListFields, "###,##0", Btn_CheNext, e.sNextKey);
+        else if (sTrCode == g_sTrcode_JanList)
+            g_sNextKey_Jan = OnGetData_List(sTrCode, LV_JanList, JanListFields, "###,##0", Btn_JanNext, e.sNextKey);
+        else if (sTrCode == g_sTrcode_gbSise)
+            OnGetData_Sise(sTrCode, LB_GBJmName, LV_GBSise, "#,##0.00");
+        else if (sTrCode == g_sTrcode_gbHoga)
+            OnGetData_Hoga(sTrCode, LV_GBMedoHoga, LV_GBMesuHoga, LV_GBHogaTot, 10, "#,##0.00");
+        else if (sTrCode == g_sTrcode_gbChe)
+            OnGetData_Che(sTrCode, LV_GBCheSise, "#,##0.00");
+        else if (sTrCode == g_sTrcode_gbKwansim)
+            OnGetData_List(sTrCode, LV_GBKwansim, gbKwansimFields, "#,##0.00", null, "");
+        else if (sTrCode == g_sTrcode_gbBSOrder | sTrCode == g_sTrcode_gbMCOrder)
+            OnGetData_Order(sTrCode, TB_GBOrdNo);
+        else if (sTrCode == g_sTrcode_gbCheList | sTrCode == g_sTrcode_gbMiCheList)
+            g_sNextKey_gbChe = OnGetData_List(sTrCode, LV_GBCheList, CheListFields, "#,##0.00", Btn_GBCheNext, e.sNextKey);
+        else if (sTrCode == g_sTrcode_gbJanList)
+            g_sNextKey_gbJan = OnGetData_List(sTrCode, LV_GBJanList, JanListFields, "#,##0.00", Btn_GBJanNext, e.sNextKey);
+        else if (sTrCode == g_sTrcode_gbAccInfo)
+            OnGetData_AccInfo();
+        else if (sTrCode == g_sTrcode_FSise | sTrCode == g_sTrcode_OSise)
+        {
+            OnGetData_Sise(sTrCode, LB_FOJmName, LV_FOSise, "#,##0.00");
+            OnGetData_Hoga(sTrCode, LV_FOMedoHoga, LV_FOMesuHoga, LV_FOHogaTot, 5, "#,##0.00");
+        }
+        else if (sTrCode == g_sTrcode_FChe | sTrCode == g_sTrcode_OChe)
+            OnGetData_Che(sTrCode, LV_FOCheSise, "#,##0.00");
+        else if (sTrCode == g_sTrcode_FOBSOrder | sTrCode == g_sTrcode_FOMCOrder)
+            OnGetData_Order(sTrCode, TB_FOOrdNo);
+        else if (sTrCode == g_sTrcode_FOCheList)
+            g_sNextKey_FOChe = OnGetData_List(sTrCode, LV_FOCheList, CheListFields, "#,##0.00", Btn_FOCheNext, e.sNextKey);
+        else if (sTrCode == g_sTrcode_FOJanList)
+            g_sNextKey_FOJan = OnGetData_List(sTrCode, LV_FOJanList, JanListFields, "#,##0.00", Btn_FOJanNext, e.sNextKey);
+        else if (sTrCode == g_sTrcode_FOAccInfo)
+            OnGetData_FOAccInfo();
         else if (sTrCode == g_sTrcode_007)
             OnGetData_007();
         else if (sTrCode == g_sTrcode_027)
@@ -531,32 +570,31 @@ public partial class Form1 : System.Windows.Forms.Form
             OnGetData_028();
     }
 
+    // 실시간 자료를 실시간 타입별 출력 함수로 보낸다: 21 국내, 31 금융, 41 선물옵션 체결, 154 조건 신호.
     private void AxChampionCommAgent1_OnGetRealData(object sender, OnGetRealDataEvent e)
     {
+        if (e.nRealType == 21)
+            OnGetRealData_Sise(e.nRealType, TB_JmCode, LV_Sise, LV_CheSise, "###,##0");
+        else if (e.nRealType == 31)
+            OnGetRealData_Sise(e.nRealType, TB_GBJmCode, LV_GBSise, LV_GBCheSise, "#,##0.00");
+        else if (e.nRealType == 41)
+            OnGetRealData_Sise(e.nRealType, TB_FOJmCode, LV_FOSise, LV_FOCheSise, "#,##0.00");
+        else if (e.nRealType == 154)
+            OnGetRealData_154();
     }
 
-    private void Btn_FOBuyOrd_Click(object sender, EventArgs e) { }
-    private void Btn_FOSellOrd_Click(object sender, EventArgs e) { }
-    private void Btn_FOModifyOrd_Click(object sender, EventArgs e) { }
-    private void Btn_FOCancelOrd_Click(object sender, EventArgs e) { }
-    private void Btn_FOJanList_Click(object sender, EventArgs e) { }
-    private void Btn_FOCheList_Click(object sender, EventArgs e) { }
-    private void Btn_FOCheNext_Click(object sender, EventArgs e) { }
-    private void TB_FOAccPwd_KeyUp(object sender, KeyEventArgs e) { }
-    private void Btn_007_Click(object sender, EventArgs e) { }
-
-    private void Requset_Sise(string sCode)
+    private void Requset_Sise(string sTrCode, string sCode)
     {
         int nRqID;
         // The request id from CreateRequestID ties this request to its answer, which arrives later
         // through a callback and not as a return value here.
         nRqID = AxChampionCommAgent1.CreateRequestID();                                    // 이 ID를 조회나 주문시 조회나 주문 콜백 함수의 Key값(nRequestID)으로
                                                                                            // 이용하면 요청과 응답을 쉽게 매칭할 수 있습니다.
-        long ret = AxChampionCommAgent1.SetTranInputData(nRqID, g_sTrcode_Sise, "InRec1", "SCODE", sCode);
+        long ret = AxChampionCommAgent1.SetTranInputData(nRqID, sTrCode, "InRec1", "SCODE", sCode);
         // The empty string and 20 are passed unchanged to the agent for every query here. Only the
         // RequestTran result is checked; the SetTranInputData results are overwritten without
         // being tested.
-        ret = AxChampionCommAgent1.RequestTran(nRqID, g_sTrcode_Sise, "", 20);
+        ret = AxChampionCommAgent1.RequestTran(nRqID, sTrCode, "", 20);
         // Zero or less means the request was not sent. The agent's last error text is shown, and
         // no answer should be expected for this id.
         if (ret <= 0)
@@ -567,13 +605,13 @@ public partial class Form1 : System.Windows.Forms.Form
         }
     }
 
-    private void Requset_Hoga(string sCode)
+    private void Requset_Hoga(string sTrCode, string sCode)
     {
         int nRqID;
         nRqID = AxChampionCommAgent1.CreateRequestID();                                    // 이 ID를 조회나 주문시 조회나 주문 콜백 함수의 Key값(nRequestID)으로
                                                                                            // 이용하면 요청과 응답을 쉽게 매칭할 수 있습니다.
-        long ret = AxChampionCommAgent1.SetTranInputData(nRqID, g_sTrcode_Hoga, "InRec1", "SCODE", sCode);
-        ret = AxChampionCommAgent1.RequestTran(nRqID, g_sTrcode_Hoga, "", 20);
+        long ret = AxChampionCommAgent1.SetTranInputData(nRqID, sTrCode, "InRec1", "SCODE", sCode);
+        ret = AxChampionCommAgent1.RequestTran(nRqID, sTrCode, "", 20);
         if (ret <= 0)
         {
             g_sMsg = Strings.Trim(AxChampionCommAgent1.GetLastErrMsg());
@@ -582,16 +620,16 @@ public partial class Form1 : System.Windows.Forms.Form
         }
     }
 
-    private void Requset_Che(string sCode)
+    private void Requset_Che(string sTrCode, string sCode)
     {
         int nRqID;
         nRqID = AxChampionCommAgent1.CreateRequestID();                                    // 이 ID를 조회나 주문시 조회나 주문 콜백 함수의 Key값(nRequestID)으로
                                                                                            // 이용하면 요청과 응답을 쉽게 매칭할 수 있습니다.
-        long ret = AxChampionCommAgent1.SetTranInputData(nRqID, g_sTrcode_Che, "InRec1", "CMODE", "A");
-        ret = AxChampionCommAgent1.SetTranInputData(nRqID, g_sTrcode_Che, "InRec1", "SCODE", sCode);
-        ret = AxChampionCommAgent1.SetTranInputData(nRqID, g_sTrcode_Che, "InRec1", "LTIME", "0");
-        ret = AxChampionCommAgent1.SetTranInputData(nRqID, g_sTrcode_Che, "InRec1", "LCNT", "20");
-        ret = AxChampionCommAgent1.RequestTran(nRqID, g_sTrcode_Che, "", 20);
+        long ret = AxChampionCommAgent1.SetTranInputData(nRqID, sTrCode, "InRec1", "CMODE", "A");
+        ret = AxChampionCommAgent1.SetTranInputData(nRqID, sTrCode, "InRec1", "SCODE", sCode);
+        ret = AxChampionCommAgent1.SetTranInputData(nRqID, sTrCode, "InRec1", "LTIME", "0");
+        ret = AxChampionCommAgent1.SetTranInputData(nRqID, sTrCode, "InRec1", "LCNT", "20");
+        ret = AxChampionCommAgent1.RequestTran(nRqID, sTrCode, "", 20);
         if (ret <= 0)
         {
             g_sMsg = Strings.Trim(AxChampionCommAgent1.GetLastErrMsg());
@@ -601,85 +639,85 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     // TR 시세 조회 결과값을 테이블로 출력한다.
-    private void OnGetData_Sise()
+    private void OnGetData_Sise(string sTrCode, Label lbName, ListView lvSise, string sFormat)
     {
-        long lValue;
+        double dValue;
         string sValue;
 
         // 종목명
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "SNAME", 0));
-        LB_JmName.Text = sValue;
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "SNAME", 0));
+        lbName.Text = sValue;
 
         // 종가
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LCPRICE", 0));
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LCPRICE", 0));
         // Conversion.Val reads the leading number and returns 0 for text it cannot parse. A
         // missing or blank field therefore shows as "0" rather than throwing.
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        // The fixed row indexes 0 to 7 assume LV_Sise was built with eight rows in this order:
+        dValue = Conversion.Val(sValue);
+        // The fixed row indexes 0 to 7 assume lvSise was built with eight rows in this order:
         // close, change, volume, open, high, low, upper limit, lower limit.
-        LV_Sise.Items[0].SubItems[1].Text = lValue.ToString("###,##0");
+        lvSise.Items[0].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 등락차
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LDIFF", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[1].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LDIFF", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[1].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 누적거래량
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LVOLUME", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[2].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LVOLUME", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[2].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 시가
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LOPRICE", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[3].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LOPRICE", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[3].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 고가
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LHPRICE", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[4].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LHPRICE", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[4].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 저가
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LLPRICE", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[5].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LLPRICE", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[5].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 상한가
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LULIMITPRICE", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[6].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LULIMITPRICE", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[6].SubItems[1].Text = dValue.ToString(sFormat);
 
         // 하한가
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Sise, "OutRec1", "LLLIMITPRICE", 0));
-        lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_Sise.Items[7].SubItems[1].Text = lValue.ToString("###,##0");
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LLLIMITPRICE", 0));
+        dValue = Conversion.Val(sValue);
+        lvSise.Items[7].SubItems[1].Text = dValue.ToString(sFormat);
     }
 
     // TR 호가 조회 결과값을 테이블로 출력한다.
-    private void OnGetData_Hoga()
+    private void OnGetData_Hoga(string sTrCode, ListView lvMedo, ListView lvMesu, ListView lvTot, int nLevels, string sPriceFormat)
     {
         int i, j, k;
         long lValue;
         string sValue, sIndex;
         string sKey;
-        // 매도호가 10단계(LV_MedoHoga)
+        // 매도호가 nLevels단계(lvMedo)
         string sLLstCPrice;
         // The previous close is read here but never displayed in this method.
-        sLLstCPrice = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LLSTCPRICE", 0));
+        sLLstCPrice = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LLSTCPRICE", 0));
 
-        j = 9;
+        j = nLevels - 1;
         k = 0;
 
         // The current price is read into sValue, but the loop overwrites it before use.
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LCPRICE", 0));
-        // Walks ten price levels from 1 to 10. Sell levels fill LV_MedoHoga from row 9 upward to
-        // row 0, so the best offer sits at the bottom of the ask table next to the bids. Buy
-        // levels fill LV_MesuHoga from row 0 downward. At i=1, j=9 and k=0; at i=10, j=0 and k=9.
-        // Both list views must already hold at least ten rows or the indexing throws.
-        for (i = 1; i <= 10; i++)
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LCPRICE", 0));
+        // Walks the price levels from 1 to nLevels. Sell levels fill lvMedo from the last row upward
+        // to row 0, so the best offer sits at the bottom of the ask table next to the bids. Buy
+        // levels fill lvMesu from row 0 downward. At i=1, j=nLevels-1 and k=0; at i=nLevels, j=0.
+        // Both list views must already hold at least nLevels rows or the indexing throws.
+        for (i = 1; i <= nLevels; i++)
         {
-            // The first pass keeps the starting rows (9 and 0); every later pass moves one row
-            // toward the other end, so j+k stays 9 throughout.
+            // The first pass keeps the starting rows (nLevels-1 and 0); every later pass moves one row
+            // toward the other end, so j+k stays nLevels-1 throughout.
             if (i > 1)
             {
                 j -= 1;
@@ -689,71 +727,69 @@ public partial class Form1 : System.Windows.Forms.Form
             sIndex = i.ToString();
 
             sKey = "LOFFER" + sIndex;
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", sKey, 0));               // 매도호가
-            lValue = (long)Math.Round(Conversion.Val(sValue));
-            // The "###,###" format prints an empty cell for zero, so empty levels show blank
-            // instead of "0". The summary rows use "###,##0" and do show 0.
-            LV_MedoHoga.Items[j].SubItems[3].Text = lValue.ToString("###,###");
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", sKey, 0));               // 매도호가
+            // The domestic "###,###" format prints an empty cell for zero, so empty levels show
+            // blank instead of "0". The summary rows use "###,##0" and do show 0.
+            lvMedo.Items[j].SubItems[3].Text = Conversion.Val(sValue).ToString(sPriceFormat);
 
             sKey = "LOFFERREST" + sIndex;
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", sKey, 0));               // 매도잔량
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", sKey, 0));               // 매도잔량
             lValue = (long)Math.Round(Conversion.Val(sValue));
-            LV_MedoHoga.Items[j].SubItems[2].Text = lValue.ToString("###,###");
+            lvMedo.Items[j].SubItems[2].Text = lValue.ToString("###,###");
 
             sKey = "LOFFERRESTPRE" + sIndex;
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", sKey, 0));               // 호가잔량비
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", sKey, 0));               // 호가잔량비
             lValue = (long)Math.Round(Conversion.Val(sValue));
-            LV_MedoHoga.Items[j].SubItems[1].Text = lValue.ToString("###,###");
+            lvMedo.Items[j].SubItems[1].Text = lValue.ToString("###,###");
 
             sKey = "LBID" + sIndex;
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", sKey, 0));               // 매수호가
-            lValue = (long)Math.Round(Conversion.Val(sValue));
-            LV_MesuHoga.Items[k].SubItems[3].Text = lValue.ToString("###,###");
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", sKey, 0));               // 매수호가
+            lvMesu.Items[k].SubItems[3].Text = Conversion.Val(sValue).ToString(sPriceFormat);
 
             sKey = "LBIDREST" + sIndex;
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", sKey, 0));               // 매수잔량
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", sKey, 0));               // 매수잔량
             lValue = (long)Math.Round(Conversion.Val(sValue));
-            LV_MesuHoga.Items[k].SubItems[4].Text = lValue.ToString("###,###");
+            lvMesu.Items[k].SubItems[4].Text = lValue.ToString("###,###");
 
             sKey = "LBIDRESTPRE" + sIndex;
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", sKey, 0));               // 호가잔량비
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", sKey, 0));               // 호가잔량비
             lValue = (long)Math.Round(Conversion.Val(sValue));
-            LV_MesuHoga.Items[k].SubItems[5].Text = lValue.ToString("###,###");
+            lvMesu.Items[k].SubItems[5].Text = lValue.ToString("###,###");
         }
 
         // 총매도잔량비
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LTOT_PREOFFERCHA", 0));       // 총매도잔량증감
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LTOT_PREOFFERCHA", 0));       // 총매도잔량증감
         lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_HogaTot.Items[0].SubItems[1].Text = lValue.ToString("###,##0");
+        lvTot.Items[0].SubItems[1].Text = lValue.ToString("###,##0");
 
         // 총매도잔량
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LTOTOFFERREST", 0));          // 총매도잔량
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LTOTOFFERREST", 0));          // 총매도잔량
         lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_HogaTot.Items[0].SubItems[2].Text = lValue.ToString("###,##0");
+        lvTot.Items[0].SubItems[2].Text = lValue.ToString("###,##0");
 
         // 시간
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LTIME", 0));                 // 시간
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LTIME", 0));                 // 시간
         // A time before 10:00 can arrive as five digits, for example "93015". Padding it to
         // "093015" lets the fixed Left/Mid/Right slices give "09:30:15". A value of any other
         // length is sliced as is.
         if (sValue.Length == 5)
             sValue = "0" + sValue;
         string sTime = Strings.Left(sValue, 2) + ":" + Strings.Mid(sValue, 3, 2) + ":" + Strings.Right(sValue, 2);
-        LV_HogaTot.Items[0].SubItems[3].Text = sTime;
+        lvTot.Items[0].SubItems[3].Text = sTime;
 
         // 총매수잔량
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LTOTBIDREST", 0));           // 총매수잔량
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LTOTBIDREST", 0));           // 총매수잔량
         lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_HogaTot.Items[0].SubItems[4].Text = lValue.ToString("###,##0");
+        lvTot.Items[0].SubItems[4].Text = lValue.ToString("###,##0");
 
         // 총매수잔량증감
-        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Hoga, "OutRec1", "LTOT_PREBIDCHA", 0));       // 총매수잔량증감
+        sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LTOT_PREBIDCHA", 0));       // 총매수잔량증감
         lValue = (long)Math.Round(Conversion.Val(sValue));
-        LV_HogaTot.Items[0].SubItems[5].Text = lValue.ToString("###,##0");
+        lvTot.Items[0].SubItems[5].Text = lValue.ToString("###,##0");
     }
 
     // TR 체결시세 조회 결과값을 테이블로 출력한다.
-    private void OnGetData_Che()
+    private void OnGetData_Che(string sTrCode, ListView lvCheSise, string sFormat)
     {
         long lValue;
         long lRowCnt;
@@ -767,10 +803,10 @@ public partial class Form1 : System.Windows.Forms.Form
         sItem[0] = "";
         ListViewItem sCurrItem;
 
-        lRowCnt = AxChampionCommAgent1.GetTranOutputRowCnt(g_sTrcode_Che, "OutRec2");        // OutRec2는 시간, 체결가, 체결량
+        lRowCnt = AxChampionCommAgent1.GetTranOutputRowCnt(sTrCode, "OutRec2");        // OutRec2는 시간, 체결가, 체결량
         // The old rows are cleared before the row-count check, so an empty result leaves the table
         // empty instead of showing the previous stock's trades.
-        LV_CheSise.Items.Clear();
+        lvCheSise.Items.Clear();
         if (lRowCnt == 0L)
             return;
 
@@ -779,7 +815,7 @@ public partial class Form1 : System.Windows.Forms.Form
         for (lIndex = 0; lIndex <= lRowCnt - 1L; lIndex++)                                        // 조회 결과를 List View에 출력한다.
         {
             // 체결시간
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Che, "OutRec2", "LTIME", (int)lIndex));        // 체결시간(시/분/초)
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec2", "LTIME", (int)lIndex));        // 체결시간(시/분/초)
             // This is the same five-digit padding as in the order book, so a trade at "91502"
             // shows as "09:15:02".
             if (sValue.Length == 5)
@@ -788,17 +824,16 @@ public partial class Form1 : System.Windows.Forms.Form
             sItem[1] = sTime;
 
             // 체결가
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Che, "OutRec2", "LCPRICE", (int)lIndex));    // 체결가
-            lValue = (long)Math.Round(Conversion.Val(sValue));
-            sItem[2] = lValue.ToString("###,##0");
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec2", "LCPRICE", (int)lIndex));    // 체결가
+            sItem[2] = Conversion.Val(sValue).ToString(sFormat);
 
             // 체결량(순간체결량)
-            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(g_sTrcode_Che, "OutRec2", "LNETVOLUME", (int)lIndex));    // 체결량(순간체결량)
+            sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec2", "LNETVOLUME", (int)lIndex));    // 체결량(순간체결량)
             lValue = (long)Math.Round(Conversion.Val(sValue));
             sItem[3] = lValue.ToString("###,##0");
 
             sCurrItem = new ListViewItem(sItem);
-            LV_CheSise.Items.Add(sCurrItem);
+            lvCheSise.Items.Add(sCurrItem);
         }
     }
 }
