@@ -139,7 +139,7 @@ public partial class Form1 : System.Windows.Forms.Form
         if (ret <= 0)
         {
             g_sMsg = Strings.Trim(AxChampionCommAgent1.GetLastErrMsg());
-            _ = Interaction.MsgBox(g_sMsg, MsgBoxStyle.OkOnly, "조회 요청 실패");
+            _ = Interaction.MsgBox(g_sMsg, MsgBoxStyle.OkOnly, "요청 실패");
         }
     }
 
