@@ -17,7 +17,7 @@ namespace Tests
                 Click(form, "Btn_GBSearch");
                 Assert.Equal("Apple Inc", Get<Label>(form, "LB_GBJmName").Text);
                 Assert.Equal("192.35", Cell(Get<ListView>(form, "LV_GBSise"), 0, 1));
-                Assert.Equal("1.85", Cell(Get<ListView>(form, "LV_GBSise"), 1, 1));
+                Assert.Equal(new[] { "1.85", "5,230,000" }, new[] { Cell(Get<ListView>(form, "LV_GBSise"), 1, 1), Cell(Get<ListView>(form, "LV_GBSise"), 2, 1) });
                 Assert.Equal("192.36", Cell(Get<ListView>(form, "LV_GBMedoHoga"), 9, 3));
                 Assert.Equal("192.35", Cell(Get<ListView>(form, "LV_GBCheSise"), 0, 2));
 

@@ -665,7 +665,7 @@ public partial class Form1 : System.Windows.Forms.Form
         // 누적거래량
         sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LVOLUME", 0));
         dValue = Conversion.Val(sValue);
-        lvSise.Items[2].SubItems[1].Text = dValue.ToString(sFormat);
+        lvSise.Items[2].SubItems[1].Text = dValue.ToString("###,##0");
 
         // 시가
         sValue = Strings.Trim(AxChampionCommAgent1.GetTranOutputData(sTrCode, "OutRec1", "LOPRICE", 0));
