@@ -107,7 +107,7 @@ public partial class Form1 : System.Windows.Forms.Form
         string[] sItem = new string[4];
         sItem[0] = "";
         sItem[1] = Strings.Left(sValue, 2) + ":" + Strings.Mid(sValue, 3, 2) + ":" + Strings.Right(sValue, 2);
-        sItem[2] = Conversion.Val(AxChampionCommAgent1.GetRealOutputData(nRealType, "LCPRICE")).ToString(sFormat);
+        sItem[2] = lvSise.Items[0].SubItems[1].Text;
         sItem[3] = Conversion.Val(AxChampionCommAgent1.GetRealOutputData(nRealType, "LNETVOLUME")).ToString("###,##0");
         lvCheSise.Items.Insert(0, new ListViewItem(sItem));
     }
