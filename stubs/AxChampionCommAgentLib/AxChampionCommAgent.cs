@@ -39,6 +39,7 @@ namespace AxChampionCommAgentLib
             public decimal Prev, Open, High, Low, Price, Tick;
             public long Volume;
             public List<string[]> Ticks = new List<string[]>();   // time, price, volume; newest first
+            public Dictionary<string, long> LastRest = new Dictionary<string, long>();   // rests of the last book reply
         }
         class Account
         {
@@ -367,8 +368,15 @@ namespace AxChampionCommAgentLib
         }
 
         // Offer n = price + n ticks, bid n = price - (n-1) ticks; rest sizes are derived from the volume.
+        // Each rest's change is against the instrument's last book reply (0 on its first).
         void Book(Inst i, int levels, Dictionary<string, string> f)
         {
+            string Change(string key, long rest)
+            {
+                long pre = i.LastRest.TryGetValue(key, out long p) ? p : rest;
+                i.LastRest[key] = rest;
+                return (rest - pre).ToString();
+            }
             long totOffer = 0, totBid = 0;
             for (int n = 1; n <= levels; n++)
             {
@@ -377,11 +385,15 @@ namespace AxChampionCommAgentLib
                 f["LOFFERREST" + n] = offerRest.ToString();
                 f["LBID" + n] = Str(i.Price - (n - 1) * i.Tick);
                 f["LBIDREST" + n] = bidRest.ToString();
+                f["LOFFERRESTPRE" + n] = Change("LOFFERREST" + n, offerRest);
+                f["LBIDRESTPRE" + n] = Change("LBIDREST" + n, bidRest);
                 totOffer += offerRest;
                 totBid += bidRest;
             }
             f["LTOTOFFERREST"] = totOffer.ToString();
             f["LTOTBIDREST"] = totBid.ToString();
+            f["LTOT_PREOFFERCHA"] = Change("LTOTOFFERREST", totOffer);
+            f["LTOT_PREBIDCHA"] = Change("LTOTBIDREST", totBid);
             f["LTIME"] = Now();
         }
 
