@@ -35,7 +35,7 @@ namespace Tests
                 Type(form, "TB_EditCnt", "2");
                 Type(form, "TB_EditList", "LVOLUME;LDIFF");
                 Assert.Empty(Boxes(() => Choose(form, 0)));
-                Assert.Equal(new[] { "20261201", "090000", "1", "상승종목" }, new[] { 0, 1, 2, 3 }.Select(r => Cell(Get<ListView>(form, "LV_028List"), r, 1)));
+                Assert.Equal(new[] { "20261201", "090000", "1", "기본" }, new[] { 0, 1, 2, 3 }.Select(r => Cell(Get<ListView>(form, "LV_028List"), r, 1)));
                 ListView found = Get<ListView>(form, "LV_027List");
                 Assert.Equal(new[] { "005930", "000660", "005380" }, found.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 Assert.Equal(new[] { "삼성전자", "70,500", "70,200", "71,000", "69,800", "1523000;500" }, new[] { 2, 3, 4, 5, 6, 7 }.Select(c => Cell(found, 0, c)));

@@ -66,6 +66,13 @@ namespace Tests
 
             p.JDelRow();
             Assert.Equal("[{\"a\":\"1\"}]", p.JData());
+
+            p.JNewRow();
+            int r2 = p.JNewRow();
+            p.JSet("NAME", "5\" C:\\x", r2);
+            JArray rows = JArray.Parse(p.JData());
+            Assert.Empty((JObject)rows[1]);
+            Assert.Equal("5\" C:\\x", (string)rows[2]["NAME"]);
         }
 
         [Fact]

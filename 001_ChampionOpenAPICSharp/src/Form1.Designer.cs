@@ -2250,7 +2250,7 @@ namespace ChampionOpenAPI_VB
             this.LV_028List.GridLines = true;
             this.LV_028List.Items.AddRange(new ListViewItem[] {
                 new ListViewItem(new string[] { "일자", "" }), new ListViewItem(new string[] { "시간", "" }),
-                new ListViewItem(new string[] { "순번", "" }), new ListViewItem(new string[] { "조건명", "" }),
+                new ListViewItem(new string[] { "순번", "" }), new ListViewItem(new string[] { "그룹명", "" }),
                 new ListViewItem(new string[] { "구분", "" }), new ListViewItem(new string[] { "등록순번", "" }),
                 new ListViewItem(new string[] { "등록시간", "" })
             });

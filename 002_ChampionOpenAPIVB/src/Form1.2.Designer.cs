@@ -50,7 +50,7 @@ namespace ChampionOpenAPI_VB
                 string strMemo = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[2].Text);
                 strSeq = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[3].Text);
                 string sGroup;
-                sGroup = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[4].Text);
+                sGroup = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[5].Text);
                 if (Strings.Len(strDt) > 0 && Strings.Len(strMemo) > 0 && Strings.Len(strSeq) > 0)
                 {
                     this.LV_028List.Items[0].SubItems[1].Text = strDt;

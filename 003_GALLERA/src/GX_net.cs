@@ -202,9 +202,9 @@ namespace GALLERA
                 sb.Append("{");
                 foreach (var key in dic.Keys)
                 {
-                    sb.AppendFormat("\"{0}\":\"{1}\",", key, dic[key]);
+                    sb.AppendFormat("{0}:{1},", JsonConvert.ToString(key), JsonConvert.ToString(dic[key]));
                 }
-                sb.Remove(sb.Length-1,1);
+                if (dic.Count > 0) { sb.Remove(sb.Length-1,1); }
                 sb.Append("}");
                 n++;
             }
