@@ -75,10 +75,10 @@ namespace ChampionOpenAPI_VB
                 Interaction.MsgBox("조건 리스트에서 항목을 선택해 주세요", MsgBoxStyle.OkOnly, null);
                 return;
             }
-            this.Requset_027(strDt, strMemo, strSeq, strEditCnt, strEditList);
+            this.Request_027(strDt, strMemo, strSeq, strEditCnt, strEditList);
         }
 
-        private void Requset_027(string sDate, string sTime, string sSeqNo, string sEditCnt, string sEditList)
+        private void Request_027(string sDate, string sTime, string sSeqNo, string sEditCnt, string sEditList)
         {
             if (this.g_bLogin == false)
             {
@@ -136,7 +136,7 @@ namespace ChampionOpenAPI_VB
             }
         }
 
-        private void Requset_028(string sDate, string sTime, string sSeqNo, string sGubun, string sDelSeq)
+        private void Request_028(string sDate, string sTime, string sSeqNo, string sGubun, string sDelSeq)
         {
             if (this.g_bLogin == false)
             {
@@ -202,7 +202,7 @@ namespace ChampionOpenAPI_VB
                 return;
             }
             this.g_bSetReal = true;
-            this.Requset_028(strDt, strMemo, strSeq, strGubun, strDelSeq);
+            this.Request_028(strDt, strMemo, strSeq, strGubun, strDelSeq);
         }
 
         private void Btn_CondiClearReal_Click(object sender, EventArgs e)
@@ -224,7 +224,7 @@ namespace ChampionOpenAPI_VB
                 return;
             }
             this.g_bSetReal = false;
-            this.Requset_028(strDt, strMemo, strSeq, strGubun, strDelSeq);
+            this.Request_028(strDt, strMemo, strSeq, strGubun, strDelSeq);
         }
 
         private void AccBtn_Click(object sender, EventArgs e)

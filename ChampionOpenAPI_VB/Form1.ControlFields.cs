@@ -21,7 +21,7 @@ namespace ChampionOpenAPI_VB
         bool g_bLoginYN = false; // Login or not ?
 
 
-        #region Vistual Studio Code
+        #region Visual Studio Code
 
         /// <summary>
         /// A container for components. Disposing the container disposes every component added to
@@ -32,7 +32,7 @@ namespace ChampionOpenAPI_VB
         private System.Windows.Forms.Button Btn_VerChk;
         private System.Windows.Forms.Button Btn_Logout;
         private System.Windows.Forms.Button Btn_Login;
-        private System.Windows.Forms.TextBox TB_CretPwd;
+        private System.Windows.Forms.TextBox TB_CertPwd;
         private System.Windows.Forms.TextBox TB_Pwd;
         private System.Windows.Forms.TextBox TB_ID;
         private System.Windows.Forms.Label label3;

@@ -16,7 +16,7 @@ namespace ChampionOpenAPI_VB
             this.Btn_VerChk = new Button();
             this.Btn_Logout = new Button();
             this.Btn_Login = new Button();
-            this.TB_CretPwd = new TextBox();
+            this.TB_CertPwd = new TextBox();
             this.TB_Pwd = new TextBox();
             this.TB_ID = new TextBox();
             this.label3 = new Label();
@@ -521,7 +521,7 @@ namespace ChampionOpenAPI_VB
             this.groupBox1.Controls.Add(this.Btn_VerChk);
             this.groupBox1.Controls.Add(this.Btn_Logout);
             this.groupBox1.Controls.Add(this.Btn_Login);
-            this.groupBox1.Controls.Add(this.TB_CretPwd);
+            this.groupBox1.Controls.Add(this.TB_CertPwd);
             this.groupBox1.Controls.Add(this.TB_Pwd);
             this.groupBox1.Controls.Add(this.TB_ID);
             this.groupBox1.Controls.Add(this.label3);
@@ -549,10 +549,10 @@ namespace ChampionOpenAPI_VB
             this.Btn_Login.Size = new Size(80, 25);
             this.Btn_Login.Text = "로그인";
             this.Btn_Login.Click += new System.EventHandler(this.Btn_Login_Click);
-            // TB_CretPwd
-            this.TB_CretPwd.Location = new Point(486, 20);
-            this.TB_CretPwd.Size = new Size(110, 21);
-            this.TB_CretPwd.PasswordChar = '*';
+            // TB_CertPwd
+            this.TB_CertPwd.Location = new Point(486, 20);
+            this.TB_CertPwd.Size = new Size(110, 21);
+            this.TB_CertPwd.PasswordChar = '*';
             // TB_Pwd
             this.TB_Pwd.Location = new Point(252, 20);
             this.TB_Pwd.Size = new Size(110, 21);

@@ -322,7 +322,7 @@ public partial class Form1 : System.Windows.Forms.Form
     public Form1()
     {
         Load += Form1_Load;
-        FormClosing += Form1_form_Closing;
+        FormClosing += Form1_FormClosing;
         InitializeComponent();
     }
 
@@ -331,14 +331,14 @@ public partial class Form1 : System.Windows.Forms.Form
     /// </summary>
     private void Form1_Load(object sender, EventArgs e)
     {
-        Crtl_Init();
+        Ctrl_Init();
     }
 
     /// <summary>
     /// Closing the window always attempts a logout, so the agent session is ended even when the
     /// user never pressed the logout button.
     /// </summary>
-    private void Form1_form_Closing(object sender, FormClosingEventArgs e)
+    private void Form1_FormClosing(object sender, FormClosingEventArgs e)
     {
         SetLogout();
     }
@@ -348,7 +348,7 @@ public partial class Form1 : System.Windows.Forms.Form
     /// price, and all session globals cleared. It also assigns every TR code used later by the
     /// request and response handlers, so it must run before any query.
     /// </summary>
-    private void Crtl_Init()
+    private void Ctrl_Init()
     {
         // 시황
         Btn_Logout.Enabled = false;
@@ -492,7 +492,7 @@ public partial class Form1 : System.Windows.Forms.Form
     private void Btn_Login_Click(object sender, EventArgs e)
     {
         string sID = Strings.Trim(TB_ID.Text);
-        int ret = AxChampionCommAgent1.CommLogin(g_nVersionPassKey, sID, TB_Pwd.Text, TB_CretPwd.Text);
+        int ret = AxChampionCommAgent1.CommLogin(g_nVersionPassKey, sID, TB_Pwd.Text, TB_CertPwd.Text);
         if (ret <= 0)
         {
             g_sMsg = Strings.Trim(AxChampionCommAgent1.GetLastErrMsg());
@@ -583,7 +583,7 @@ public partial class Form1 : System.Windows.Forms.Form
             OnGetRealData_154();
     }
 
-    private void Requset_Sise(string sTrCode, string sCode)
+    private void Request_Sise(string sTrCode, string sCode)
     {
         int nRqID;
         // The request id from CreateRequestID ties this request to its answer, which arrives later
@@ -605,7 +605,7 @@ public partial class Form1 : System.Windows.Forms.Form
         }
     }
 
-    private void Requset_Hoga(string sTrCode, string sCode)
+    private void Request_Hoga(string sTrCode, string sCode)
     {
         int nRqID;
         nRqID = AxChampionCommAgent1.CreateRequestID();                                    // 이 ID를 조회나 주문시 조회나 주문 콜백 함수의 Key값(nRequestID)으로
@@ -620,7 +620,7 @@ public partial class Form1 : System.Windows.Forms.Form
         }
     }
 
-    private void Requset_Che(string sTrCode, string sCode)
+    private void Request_Che(string sTrCode, string sCode)
     {
         int nRqID;
         nRqID = AxChampionCommAgent1.CreateRequestID();                                    // 이 ID를 조회나 주문시 조회나 주문 콜백 함수의 Key값(nRequestID)으로

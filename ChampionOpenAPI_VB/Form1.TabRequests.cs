@@ -14,27 +14,27 @@ public partial class Form1 : System.Windows.Forms.Form
     private const string JanListFields = "SCODE SNAME LQTY LAVGPRICE LCPRICE LEVALAMT LPROFIT DPROFITRATE";
 
     // ---- 시세 조회 (국내, 금융, 선물옵션 공통) ----
-    private void Requset_Quote(string sCode, string sTrSise, string sTrHoga, string sTrChe)
+    private void Request_Quote(string sCode, string sTrSise, string sTrHoga, string sTrChe)
     {
         if (Strings.Len(sCode) == 0)
         {
             _ = Interaction.MsgBox("종목코드를 입력해 주세요.", MsgBoxStyle.OkOnly, "시세 조회");
             return;
         }
-        Requset_Sise(sTrSise, sCode);
+        Request_Sise(sTrSise, sCode);
         if (sTrHoga != null)
-            Requset_Hoga(sTrHoga, sCode);
-        Requset_Che(sTrChe, sCode);
+            Request_Hoga(sTrHoga, sCode);
+        Request_Che(sTrChe, sCode);
     }
 
     private void Btn_Search_Click(object sender, EventArgs e)
     {
-        Requset_Quote(Strings.Trim(TB_JmCode.Text), g_sTrcode_Sise, g_sTrcode_Hoga, g_sTrcode_Che);
+        Request_Quote(Strings.Trim(TB_JmCode.Text), g_sTrcode_Sise, g_sTrcode_Hoga, g_sTrcode_Che);
     }
 
     private void Btn_GBSearch_Click(object sender, EventArgs e)
     {
-        Requset_Quote(Strings.Trim(TB_GBJmCode.Text), g_sTrcode_gbSise, g_sTrcode_gbHoga, g_sTrcode_gbChe);
+        Request_Quote(Strings.Trim(TB_GBJmCode.Text), g_sTrcode_gbSise, g_sTrcode_gbHoga, g_sTrcode_gbChe);
     }
 
     // 선물(코드 첫자리 1)과 옵션은 시세/체결 TR이 다르다. 선물옵션 시세 TR은 5단계 호가를 함께 준다.
@@ -42,9 +42,9 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         string sCode = Strings.Trim(TB_FOJmCode.Text);
         if (Strings.Left(sCode, 1) == "1")
-            Requset_Quote(sCode, g_sTrcode_FSise, null, g_sTrcode_FChe);
+            Request_Quote(sCode, g_sTrcode_FSise, null, g_sTrcode_FChe);
         else
-            Requset_Quote(sCode, g_sTrcode_OSise, null, g_sTrcode_OChe);
+            Request_Quote(sCode, g_sTrcode_OSise, null, g_sTrcode_OChe);
     }
 
     // ---- 실시간 등록/해제: 화면의 종목코드로 등록하고, g_bSetReal로 중복 등록과 미등록 해제를 막는다 ----
@@ -123,7 +123,7 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     // ---- 관심종목, 계좌 목록 조회 ----
-    private void Requset_List(string sTrCode, string sNextKey, params string[] sInputs)
+    private void Request_List(string sTrCode, string sNextKey, params string[] sInputs)
     {
         if (g_bLogin == false)
         {
@@ -146,17 +146,17 @@ public partial class Form1 : System.Windows.Forms.Form
     private void Btn_Kwansim_Click(object sender, EventArgs e)
     {
         LV_Kwansim.Items.Clear();
-        Requset_List(g_sTrcode_Kwansim, "", "SUSERID", g_sLoginId);
+        Request_List(g_sTrcode_Kwansim, "", "SUSERID", g_sLoginId);
     }
 
     private void Btn_GBKwansim_Click(object sender, EventArgs e)
     {
         LV_GBKwansim.Items.Clear();
-        Requset_List(g_sTrcode_gbKwansim, "", "SUSERID", g_sLoginId);
+        Request_List(g_sTrcode_gbKwansim, "", "SUSERID", g_sLoginId);
     }
 
     // 계좌번호와 비밀번호가 필요한 요청. 목록의 첫 조회는 목록을 비우고 빈 키를, 다음 조회는 받아 둔 키를 보낸다.
-    private void Requset_AccList(string sTrCode, TextBox tbAcc, TextBox tbPwd, ListView lv, string sNextKey, params string[] sInputs)
+    private void Request_AccList(string sTrCode, TextBox tbAcc, TextBox tbPwd, ListView lv, string sNextKey, params string[] sInputs)
     {
         string sAcc = Strings.Trim(tbAcc.Text);
         string sPwd = Strings.Trim(tbPwd.Text);
@@ -173,38 +173,38 @@ public partial class Form1 : System.Windows.Forms.Form
         sAll[2] = "SPWD";
         sAll[3] = sPwd;
         sInputs.CopyTo(sAll, 4);
-        Requset_List(sTrCode, sNextKey, sAll);
+        Request_List(sTrCode, sNextKey, sAll);
     }
 
-    private void Btn_CheList_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_CheList, TB_AccNo, TB_AccPwd, LV_CheList, ""); }
-    private void Btn_CheNext_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_CheList, TB_AccNo, TB_AccPwd, LV_CheList, g_sNextKey_Che); }
-    private void Btn_JanList_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_JanList, TB_AccNo, TB_AccPwd, LV_JanList, ""); }
-    private void Btn_JanNext_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_JanList, TB_AccNo, TB_AccPwd, LV_JanList, g_sNextKey_Jan); }
-    private void Btn_GBJanList_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_gbJanList, TB_GBAccNo, TB_GBAccPwd, LV_GBJanList, ""); }
-    private void Btn_GBJanNext_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_gbJanList, TB_GBAccNo, TB_GBAccPwd, LV_GBJanList, g_sNextKey_gbJan); }
-    private void Btn_GBAccInfo_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_gbAccInfo, TB_GBAccNo, TB_GBAccPwd, LV_AccInfo, ""); }
-    private void Btn_FOCheList_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_FOCheList, TB_FOAccNo, TB_FOAccPwd, LV_FOCheList, ""); }
-    private void Btn_FOCheNext_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_FOCheList, TB_FOAccNo, TB_FOAccPwd, LV_FOCheList, g_sNextKey_FOChe); }
-    private void Btn_FOJanList_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_FOJanList, TB_FOAccNo, TB_FOAccPwd, LV_FOJanList, ""); }
-    private void Btn_FOJanNext_Click(object sender, EventArgs e) { Requset_AccList(g_sTrcode_FOJanList, TB_FOAccNo, TB_FOAccPwd, LV_FOJanList, g_sNextKey_FOJan); }
+    private void Btn_CheList_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_CheList, TB_AccNo, TB_AccPwd, LV_CheList, ""); }
+    private void Btn_CheNext_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_CheList, TB_AccNo, TB_AccPwd, LV_CheList, g_sNextKey_Che); }
+    private void Btn_JanList_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_JanList, TB_AccNo, TB_AccPwd, LV_JanList, ""); }
+    private void Btn_JanNext_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_JanList, TB_AccNo, TB_AccPwd, LV_JanList, g_sNextKey_Jan); }
+    private void Btn_GBJanList_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_gbJanList, TB_GBAccNo, TB_GBAccPwd, LV_GBJanList, ""); }
+    private void Btn_GBJanNext_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_gbJanList, TB_GBAccNo, TB_GBAccPwd, LV_GBJanList, g_sNextKey_gbJan); }
+    private void Btn_GBAccInfo_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_gbAccInfo, TB_GBAccNo, TB_GBAccPwd, LV_AccInfo, ""); }
+    private void Btn_FOCheList_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_FOCheList, TB_FOAccNo, TB_FOAccPwd, LV_FOCheList, ""); }
+    private void Btn_FOCheNext_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_FOCheList, TB_FOAccNo, TB_FOAccPwd, LV_FOCheList, g_sNextKey_FOChe); }
+    private void Btn_FOJanList_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_FOJanList, TB_FOAccNo, TB_FOAccPwd, LV_FOJanList, ""); }
+    private void Btn_FOJanNext_Click(object sender, EventArgs e) { Request_AccList(g_sTrcode_FOJanList, TB_FOAccNo, TB_FOAccPwd, LV_FOJanList, g_sNextKey_FOJan); }
 
     // 금융 주문체결: 체결(Rdo_Che)이면 일자별 주문체결내역, 미체결(Rdo_MiChe)이면 미체결 주문을 일자와 거래소(전체는 "")로 조회한다.
-    private void Requset_GBCheList(string sNextKey)
+    private void Request_GBCheList(string sNextKey)
     {
         string sExgCode = CB_CheExgCode.Text == "전체" ? "" : Strings.Trim(CB_CheExgCode.Text);
         string sTrCode = Rdo_MiChe.Checked ? g_sTrcode_gbMiCheList : g_sTrcode_gbCheList;
-        Requset_AccList(sTrCode, TB_GBAccNo, TB_GBAccPwd, LV_GBCheList, sNextKey, "SDATE", DT_GBCheDate.Value.ToString("yyyyMMdd"), "SEXGCODE", sExgCode);
+        Request_AccList(sTrCode, TB_GBAccNo, TB_GBAccPwd, LV_GBCheList, sNextKey, "SDATE", DT_GBCheDate.Value.ToString("yyyyMMdd"), "SEXGCODE", sExgCode);
     }
 
-    private void Btn_GBCheList_Click(object sender, EventArgs e) { Requset_GBCheList(""); }
-    private void Btn_GBCheNext_Click(object sender, EventArgs e) { Requset_GBCheList(g_sNextKey_gbChe); }
+    private void Btn_GBCheList_Click(object sender, EventArgs e) { Request_GBCheList(""); }
+    private void Btn_GBCheNext_Click(object sender, EventArgs e) { Request_GBCheList(g_sNextKey_gbChe); }
 
     // 파생상품 주문가능수량: 계좌 비밀번호 입력 후 Enter
     private void TB_FOAccPwd_KeyUp(object sender, KeyEventArgs e)
     {
         if (e.KeyCode != Keys.Enter)
             return;
-        Requset_AccList(g_sTrcode_FOAccInfo, TB_FOAccNo, TB_FOAccPwd, null, "", "SCODE", Strings.Trim(TB_FOOrdJmCode.Text), "LPRICE", Strings.Trim(TB_FOOrdPrc.Text));
+        Request_AccList(g_sTrcode_FOAccInfo, TB_FOAccNo, TB_FOAccPwd, null, "", "SCODE", Strings.Trim(TB_FOOrdJmCode.Text), "LPRICE", Strings.Trim(TB_FOOrdPrc.Text));
     }
 
     // OutRec2 행을 목록에 더한다. 가격/금액은 sFormat, 수량은 ###,##0, 수익률은 0.00, 번호와 문자는 그대로.
@@ -259,7 +259,7 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     // ---- 주문: 매수(2)/매도(1), 정정(1)/취소(2) ----
-    private void Requset_Order(string sTrCode, TextBox tbAcc, TextBox tbPwd, TextBox tbCode, NumericUpDown udQty, TextBox tbPrc, ComboBox cbType, string sBSGubun, ComboBox cbExgCode)
+    private void Request_Order(string sTrCode, TextBox tbAcc, TextBox tbPwd, TextBox tbCode, NumericUpDown udQty, TextBox tbPrc, ComboBox cbType, string sBSGubun, ComboBox cbExgCode)
     {
         if (Strings.Len(Strings.Trim(tbCode.Text)) == 0)
         {
@@ -272,33 +272,33 @@ public partial class Form1 : System.Windows.Forms.Form
             return;
         }
         string sOrdType = cbType.Text == "시장가" ? "2" : "1";
-        Requset_AccList(sTrCode, tbAcc, tbPwd, null, "", "SCODE", Strings.Trim(tbCode.Text), "SBSGUBUN", sBSGubun, "SORDTYPE", sOrdType,
+        Request_AccList(sTrCode, tbAcc, tbPwd, null, "", "SCODE", Strings.Trim(tbCode.Text), "SBSGUBUN", sBSGubun, "SORDTYPE", sOrdType,
             "LQTY", Conversions.ToString(udQty.Value), "LPRICE", Strings.Trim(tbPrc.Text), "SEXGCODE", cbExgCode == null ? "" : cbExgCode.Text);
     }
 
-    private void Requset_MCOrder(string sTrCode, TextBox tbAcc, TextBox tbPwd, TextBox tbOrgOrdNo, NumericUpDown udQty, TextBox tbPrc, string sMCGubun, ComboBox cbExgCode)
+    private void Request_MCOrder(string sTrCode, TextBox tbAcc, TextBox tbPwd, TextBox tbOrgOrdNo, NumericUpDown udQty, TextBox tbPrc, string sMCGubun, ComboBox cbExgCode)
     {
         if (Strings.Len(Strings.Trim(tbOrgOrdNo.Text)) == 0)
         {
             _ = Interaction.MsgBox("원주문번호를 입력해 주세요.", MsgBoxStyle.OkOnly, "정정/취소 주문");
             return;
         }
-        Requset_AccList(sTrCode, tbAcc, tbPwd, null, "", "LORGORDNO", Strings.Trim(tbOrgOrdNo.Text), "SMCGUBUN", sMCGubun,
+        Request_AccList(sTrCode, tbAcc, tbPwd, null, "", "LORGORDNO", Strings.Trim(tbOrgOrdNo.Text), "SMCGUBUN", sMCGubun,
             "LQTY", Conversions.ToString(udQty.Value), "LPRICE", Strings.Trim(tbPrc.Text), "SEXGCODE", cbExgCode == null ? "" : cbExgCode.Text);
     }
 
-    private void Btn_BuyOrd_Click(object sender, EventArgs e) { Requset_Order(g_sTrcode_BSOrder, TB_AccNo, TB_AccPwd, TB_OrdJmCode, UD_OrdQty, TB_OrdPrc, CB_OrdType, "2", null); }
-    private void Btn_SellOrd_Click(object sender, EventArgs e) { Requset_Order(g_sTrcode_BSOrder, TB_AccNo, TB_AccPwd, TB_OrdJmCode, UD_OrdQty, TB_OrdPrc, CB_OrdType, "1", null); }
-    private void Btn_ModifyOrd_Click(object sender, EventArgs e) { Requset_MCOrder(g_sTrcode_MCOrder, TB_AccNo, TB_AccPwd, TB_OrgOrdNo, UD_OrdQty, TB_OrdPrc, "1", null); }
-    private void Btn_CancelOrd_Click(object sender, EventArgs e) { Requset_MCOrder(g_sTrcode_MCOrder, TB_AccNo, TB_AccPwd, TB_OrgOrdNo, UD_OrdQty, TB_OrdPrc, "2", null); }
-    private void Btn_GBBuyOrd_Click(object sender, EventArgs e) { Requset_Order(g_sTrcode_gbBSOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrdJmCode, UD_GBOrdQty, TB_GBOrdPrc, CB_GBOrdType, "2", CB_OrdExgCode); }
-    private void Btn_GBSellOrd_Click(object sender, EventArgs e) { Requset_Order(g_sTrcode_gbBSOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrdJmCode, UD_GBOrdQty, TB_GBOrdPrc, CB_GBOrdType, "1", CB_OrdExgCode); }
-    private void Btn_GBModifyOrd_Click(object sender, EventArgs e) { Requset_MCOrder(g_sTrcode_gbMCOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrgOrdNo, UD_GBOrdQty, TB_GBOrdPrc, "1", CB_OrdExgCode); }
-    private void Btn_GBCancelOrd_Click(object sender, EventArgs e) { Requset_MCOrder(g_sTrcode_gbMCOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrgOrdNo, UD_GBOrdQty, TB_GBOrdPrc, "2", CB_OrdExgCode); }
-    private void Btn_FOBuyOrd_Click(object sender, EventArgs e) { Requset_Order(g_sTrcode_FOBSOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrdJmCode, UD_FOOrdQty, TB_FOOrdPrc, CB_FOOrdType, "2", null); }
-    private void Btn_FOSellOrd_Click(object sender, EventArgs e) { Requset_Order(g_sTrcode_FOBSOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrdJmCode, UD_FOOrdQty, TB_FOOrdPrc, CB_FOOrdType, "1", null); }
-    private void Btn_FOModifyOrd_Click(object sender, EventArgs e) { Requset_MCOrder(g_sTrcode_FOMCOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrgOrdNo, UD_FOOrdQty, TB_FOOrdPrc, "1", null); }
-    private void Btn_FOCancelOrd_Click(object sender, EventArgs e) { Requset_MCOrder(g_sTrcode_FOMCOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrgOrdNo, UD_FOOrdQty, TB_FOOrdPrc, "2", null); }
+    private void Btn_BuyOrd_Click(object sender, EventArgs e) { Request_Order(g_sTrcode_BSOrder, TB_AccNo, TB_AccPwd, TB_OrdJmCode, UD_OrdQty, TB_OrdPrc, CB_OrdType, "2", null); }
+    private void Btn_SellOrd_Click(object sender, EventArgs e) { Request_Order(g_sTrcode_BSOrder, TB_AccNo, TB_AccPwd, TB_OrdJmCode, UD_OrdQty, TB_OrdPrc, CB_OrdType, "1", null); }
+    private void Btn_ModifyOrd_Click(object sender, EventArgs e) { Request_MCOrder(g_sTrcode_MCOrder, TB_AccNo, TB_AccPwd, TB_OrgOrdNo, UD_OrdQty, TB_OrdPrc, "1", null); }
+    private void Btn_CancelOrd_Click(object sender, EventArgs e) { Request_MCOrder(g_sTrcode_MCOrder, TB_AccNo, TB_AccPwd, TB_OrgOrdNo, UD_OrdQty, TB_OrdPrc, "2", null); }
+    private void Btn_GBBuyOrd_Click(object sender, EventArgs e) { Request_Order(g_sTrcode_gbBSOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrdJmCode, UD_GBOrdQty, TB_GBOrdPrc, CB_GBOrdType, "2", CB_OrdExgCode); }
+    private void Btn_GBSellOrd_Click(object sender, EventArgs e) { Request_Order(g_sTrcode_gbBSOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrdJmCode, UD_GBOrdQty, TB_GBOrdPrc, CB_GBOrdType, "1", CB_OrdExgCode); }
+    private void Btn_GBModifyOrd_Click(object sender, EventArgs e) { Request_MCOrder(g_sTrcode_gbMCOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrgOrdNo, UD_GBOrdQty, TB_GBOrdPrc, "1", CB_OrdExgCode); }
+    private void Btn_GBCancelOrd_Click(object sender, EventArgs e) { Request_MCOrder(g_sTrcode_gbMCOrder, TB_GBAccNo, TB_GBAccPwd, TB_GBOrgOrdNo, UD_GBOrdQty, TB_GBOrdPrc, "2", CB_OrdExgCode); }
+    private void Btn_FOBuyOrd_Click(object sender, EventArgs e) { Request_Order(g_sTrcode_FOBSOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrdJmCode, UD_FOOrdQty, TB_FOOrdPrc, CB_FOOrdType, "2", null); }
+    private void Btn_FOSellOrd_Click(object sender, EventArgs e) { Request_Order(g_sTrcode_FOBSOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrdJmCode, UD_FOOrdQty, TB_FOOrdPrc, CB_FOOrdType, "1", null); }
+    private void Btn_FOModifyOrd_Click(object sender, EventArgs e) { Request_MCOrder(g_sTrcode_FOMCOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrgOrdNo, UD_FOOrdQty, TB_FOOrdPrc, "1", null); }
+    private void Btn_FOCancelOrd_Click(object sender, EventArgs e) { Request_MCOrder(g_sTrcode_FOMCOrder, TB_FOAccNo, TB_FOAccPwd, TB_FOOrgOrdNo, UD_FOOrdQty, TB_FOOrdPrc, "2", null); }
 
     private void OnGetData_Order(string sTrCode, TextBox tbOrdNo)
     {
@@ -308,7 +308,7 @@ public partial class Form1 : System.Windows.Forms.Form
     // ---- 조건검색 ----
     private void Btn_007_Click(object sender, EventArgs e)
     {
-        Requset_List(g_sTrcode_007, "", "SUSERID", g_sLoginId);
+        Request_List(g_sTrcode_007, "", "SUSERID", g_sLoginId);
     }
 }
 }

@@ -19,7 +19,7 @@ namespace ChampionOpenAPI_VB
 
         private Button _Btn_Login;
 
-        private TextBox _TB_CretPwd;
+        private TextBox _TB_CertPwd;
 
         private TextBox _TB_Pwd;
 

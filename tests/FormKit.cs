@@ -64,7 +64,7 @@ namespace Tests
             Form1 form = Open();
             Type(form, "TB_ID", "test01");
             Type(form, "TB_Pwd", "pass01");
-            Type(form, "TB_CretPwd", "cert01");
+            Type(form, "TB_CertPwd", "cert01");
             Boxes(() => Click(form, "Btn_VerChk"));
             Assert.Empty(Boxes(() => Click(form, "Btn_Login")));
             return form;

@@ -46,7 +46,7 @@ namespace Tests
             {
                 Type(form, "TB_ID", "test01");
                 Type(form, "TB_Pwd", "pass01");
-                Type(form, "TB_CretPwd", "cert01");
+                Type(form, "TB_CertPwd", "cert01");
                 Assert.Equal(new[] { "버전 체크: 버전 체크 성공" }, Boxes(() => Click(form, "Btn_VerChk")));
                 Assert.Empty(Boxes(() => Click(form, "Btn_Login")));
                 Assert.True(Get<bool>(form, "g_bLogin"));
@@ -72,7 +72,7 @@ namespace Tests
             {
                 Type(form, "TB_ID", "test01");
                 Type(form, "TB_Pwd", pwd);
-                Type(form, "TB_CretPwd", cert);
+                Type(form, "TB_CertPwd", cert);
                 if (versionChecked) Boxes(() => Click(form, "Btn_VerChk"));
                 Assert.Equal(new[] { box }, Boxes(() => Click(form, "Btn_Login")));
                 Assert.False(Get<bool>(form, "g_bLogin"));
