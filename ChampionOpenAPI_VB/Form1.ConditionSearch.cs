@@ -47,14 +47,14 @@ namespace ChampionOpenAPI_VB
             {
                 string strDt = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[1].Text);
                 string strSeq;
-                string strMemo = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[2].Text);
+                string strTime = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[2].Text);
                 strSeq = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[3].Text);
                 string sGroup;
                 sGroup = Strings.Trim(this.LV_007List.SelectedItems[0].SubItems[5].Text);
-                if (Strings.Len(strDt) > 0 && Strings.Len(strMemo) > 0 && Strings.Len(strSeq) > 0)
+                if (Strings.Len(strDt) > 0 && Strings.Len(strTime) > 0 && Strings.Len(strSeq) > 0)
                 {
                     this.LV_028List.Items[0].SubItems[1].Text = strDt;
-                    this.LV_028List.Items[1].SubItems[1].Text = strMemo;
+                    this.LV_028List.Items[1].SubItems[1].Text = strTime;
                     this.LV_028List.Items[2].SubItems[1].Text = strSeq;
                     this.LV_028List.Items[3].SubItems[1].Text = sGroup;
                     this.Btn_027.PerformClick();
@@ -65,17 +65,17 @@ namespace ChampionOpenAPI_VB
         private void Btn_027_Click(object sender, EventArgs e)
         {
             string strDt = this.LV_028List.Items[0].SubItems[1].Text;
-            string strMemo = this.LV_028List.Items[1].SubItems[1].Text;
+            string strTime = this.LV_028List.Items[1].SubItems[1].Text;
             string strSeq = this.LV_028List.Items[2].SubItems[1].Text;
             string strGroup = this.LV_028List.Items[3].SubItems[1].Text;
             string strEditCnt = this.TB_EditCnt.Text;
             string strEditList = this.TB_EditList.Text;
-            if (Strings.Len(strDt) == 0 | Strings.Len(strMemo) == 0 | Strings.Len(strSeq) == 0)
+            if (Strings.Len(strDt) == 0 | Strings.Len(strTime) == 0 | Strings.Len(strSeq) == 0)
             {
                 Interaction.MsgBox("조건 리스트에서 항목을 선택해 주세요", MsgBoxStyle.OkOnly, null);
                 return;
             }
-            this.Request_027(strDt, strMemo, strSeq, strEditCnt, strEditList);
+            this.Request_027(strDt, strTime, strSeq, strEditCnt, strEditList);
         }
 
         private void Request_027(string sDate, string sTime, string sSeqNo, string sEditCnt, string sEditList)
@@ -191,29 +191,29 @@ namespace ChampionOpenAPI_VB
         private void Btn_CondiSetReal_Click(object sender, EventArgs e)
         {
             string strDt = this.LV_028List.Items[0].SubItems[1].Text;
-            string strMemo = this.LV_028List.Items[1].SubItems[1].Text;
+            string strTime = this.LV_028List.Items[1].SubItems[1].Text;
             string strSeq = this.LV_028List.Items[2].SubItems[1].Text;
             string sGroup = this.LV_028List.Items[3].SubItems[1].Text;
             string strGubun = "E";
             string strDelSeq = "";
-            if (Strings.Len(strDt) == 0 | Strings.Len(strMemo) == 0 | Strings.Len(strSeq) == 0)
+            if (Strings.Len(strDt) == 0 | Strings.Len(strTime) == 0 | Strings.Len(strSeq) == 0)
             {
                 Interaction.MsgBox("조건 리스트에서 항목을 선택해 주세요", MsgBoxStyle.OkOnly, null);
                 return;
             }
             this.g_bSetReal = true;
-            this.Request_028(strDt, strMemo, strSeq, strGubun, strDelSeq);
+            this.Request_028(strDt, strTime, strSeq, strGubun, strDelSeq);
         }
 
         private void Btn_CondiClearReal_Click(object sender, EventArgs e)
         {
             string strDt = this.LV_028List.Items[0].SubItems[1].Text;
-            string strMemo = this.LV_028List.Items[1].SubItems[1].Text;
+            string strTime = this.LV_028List.Items[1].SubItems[1].Text;
             string strSeq = this.LV_028List.Items[2].SubItems[1].Text;
             string sGroup = this.LV_028List.Items[3].SubItems[1].Text;
             string strGubun = "D";
             string strDelSeq = this.LV_028List.Items[5].SubItems[1].Text;
-            if (Strings.Len(strDt) == 0 | Strings.Len(strMemo) == 0 | Strings.Len(strSeq) == 0)
+            if (Strings.Len(strDt) == 0 | Strings.Len(strTime) == 0 | Strings.Len(strSeq) == 0)
             {
                 Interaction.MsgBox("조건 리스트에서 항목을 선택해 주세요", MsgBoxStyle.OkOnly, null);
                 return;
@@ -224,7 +224,7 @@ namespace ChampionOpenAPI_VB
                 return;
             }
             this.g_bSetReal = false;
-            this.Request_028(strDt, strMemo, strSeq, strGubun, strDelSeq);
+            this.Request_028(strDt, strTime, strSeq, strGubun, strDelSeq);
         }
 
         private void AccBtn_Click(object sender, EventArgs e)

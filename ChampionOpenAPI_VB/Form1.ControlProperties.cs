@@ -115,16 +115,16 @@ public virtual Button Btn_FOJanList
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOJanList_Click;
+        EventHandler handler = Btn_FOJanList_Click;
         if (_Btn_FOJanList != null)
         {
-            _Btn_FOJanList.Click -= value2;
+            _Btn_FOJanList.Click -= handler;
         }
 
         _Btn_FOJanList = value;
         if (_Btn_FOJanList != null)
         {
-            _Btn_FOJanList.Click += value2;
+            _Btn_FOJanList.Click += handler;
         }
     }
 }
@@ -317,16 +317,16 @@ public virtual Button Btn_FOCheNext
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOCheNext_Click;
+        EventHandler handler = Btn_FOCheNext_Click;
         if (_Btn_FOCheNext != null)
         {
-            _Btn_FOCheNext.Click -= value2;
+            _Btn_FOCheNext.Click -= handler;
         }
 
         _Btn_FOCheNext = value;
         if (_Btn_FOCheNext != null)
         {
-            _Btn_FOCheNext.Click += value2;
+            _Btn_FOCheNext.Click += handler;
         }
     }
 }
@@ -343,16 +343,16 @@ public virtual Button Btn_FOCheList
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOCheList_Click;
+        EventHandler handler = Btn_FOCheList_Click;
         if (_Btn_FOCheList != null)
         {
-            _Btn_FOCheList.Click -= value2;
+            _Btn_FOCheList.Click -= handler;
         }
 
         _Btn_FOCheList = value;
         if (_Btn_FOCheList != null)
         {
-            _Btn_FOCheList.Click += value2;
+            _Btn_FOCheList.Click += handler;
         }
     }
 }
@@ -833,16 +833,16 @@ public virtual Button Btn_FOCancelOrd
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOCancelOrd_Click;
+        EventHandler handler = Btn_FOCancelOrd_Click;
         if (_Btn_FOCancelOrd != null)
         {
-            _Btn_FOCancelOrd.Click -= value2;
+            _Btn_FOCancelOrd.Click -= handler;
         }
 
         _Btn_FOCancelOrd = value;
         if (_Btn_FOCancelOrd != null)
         {
-            _Btn_FOCancelOrd.Click += value2;
+            _Btn_FOCancelOrd.Click += handler;
         }
     }
 }
@@ -859,16 +859,16 @@ public virtual Button Btn_FOModifyOrd
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOModifyOrd_Click;
+        EventHandler handler = Btn_FOModifyOrd_Click;
         if (_Btn_FOModifyOrd != null)
         {
-            _Btn_FOModifyOrd.Click -= value2;
+            _Btn_FOModifyOrd.Click -= handler;
         }
 
         _Btn_FOModifyOrd = value;
         if (_Btn_FOModifyOrd != null)
         {
-            _Btn_FOModifyOrd.Click += value2;
+            _Btn_FOModifyOrd.Click += handler;
         }
     }
 }
@@ -885,16 +885,16 @@ public virtual Button Btn_FOSellOrd
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOSellOrd_Click;
+        EventHandler handler = Btn_FOSellOrd_Click;
         if (_Btn_FOSellOrd != null)
         {
-            _Btn_FOSellOrd.Click -= value2;
+            _Btn_FOSellOrd.Click -= handler;
         }
 
         _Btn_FOSellOrd = value;
         if (_Btn_FOSellOrd != null)
         {
-            _Btn_FOSellOrd.Click += value2;
+            _Btn_FOSellOrd.Click += handler;
         }
     }
 }
@@ -943,16 +943,16 @@ public virtual Button Btn_FOBuyOrd
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_FOBuyOrd_Click;
+        EventHandler handler = Btn_FOBuyOrd_Click;
         if (_Btn_FOBuyOrd != null)
         {
-            _Btn_FOBuyOrd.Click -= value2;
+            _Btn_FOBuyOrd.Click -= handler;
         }
 
         _Btn_FOBuyOrd = value;
         if (_Btn_FOBuyOrd != null)
         {
-            _Btn_FOBuyOrd.Click += value2;
+            _Btn_FOBuyOrd.Click += handler;
         }
     }
 }
@@ -1049,16 +1049,16 @@ public virtual TextBox TB_FOAccPwd
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        KeyEventHandler value2 = TB_FOAccPwd_KeyUp;
+        KeyEventHandler handler = TB_FOAccPwd_KeyUp;
         if (_TB_FOAccPwd != null)
         {
-            _TB_FOAccPwd.KeyUp -= value2;
+            _TB_FOAccPwd.KeyUp -= handler;
         }
 
         _TB_FOAccPwd = value;
         if (_TB_FOAccPwd != null)
         {
-            _TB_FOAccPwd.KeyUp += value2;
+            _TB_FOAccPwd.KeyUp += handler;
         }
     }
 }
@@ -1459,16 +1459,16 @@ public virtual Button Btn_007
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = Btn_007_Click;
+        EventHandler handler = Btn_007_Click;
         if (_Btn_007 != null)
         {
-            _Btn_007.Click -= value2;
+            _Btn_007.Click -= handler;
         }
 
         _Btn_007 = value;
         if (_Btn_007 != null)
         {
-            _Btn_007.Click += value2;
+            _Btn_007.Click += handler;
         }
     }
 }
@@ -1485,16 +1485,16 @@ public virtual ListView LV_007List
     [MethodImpl(MethodImplOptions.Synchronized)]
     set
     {
-        EventHandler value2 = LV_007List_SelectedIndexChanged;
+        EventHandler handler = LV_007List_SelectedIndexChanged;
         if (_LV_007List != null)
         {
-            _LV_007List.SelectedIndexChanged -= value2;
+            _LV_007List.SelectedIndexChanged -= handler;
         }
 
         _LV_007List = value;
         if (_LV_007List != null)
         {
-            _LV_007List.SelectedIndexChanged += value2;
+            _LV_007List.SelectedIndexChanged += handler;
         }
     }
 }

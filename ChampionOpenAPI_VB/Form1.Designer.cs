@@ -501,7 +501,7 @@ namespace ChampionOpenAPI_VB
             this.LV_028List = new ListView();
             this.columnHeader277 = new ColumnHeader();
             this.columnHeader285 = new ColumnHeader();
-            this.listView2 = new ListView();
+            this.LV_028ListH = new ListView();
             this.columnHeader286 = new ColumnHeader();
             this.columnHeader295 = new ColumnHeader();
             this.Btn_CondiClearReal = new Button();
@@ -2220,7 +2220,7 @@ namespace ChampionOpenAPI_VB
             // groupBox12
             this.groupBox12.Controls.Add(this.TB_RealMsg);
             this.groupBox12.Controls.Add(this.LV_028List);
-            this.groupBox12.Controls.Add(this.listView2);
+            this.groupBox12.Controls.Add(this.LV_028ListH);
             this.groupBox12.Controls.Add(this.Btn_CondiClearReal);
             this.groupBox12.Controls.Add(this.Btn_CondiSetReal);
             this.groupBox12.Controls.Add(this.Btn_027);
@@ -2254,17 +2254,17 @@ namespace ChampionOpenAPI_VB
                 new ListViewItem(new string[] { "구분", "" }), new ListViewItem(new string[] { "등록순번", "" }),
                 new ListViewItem(new string[] { "등록시간", "" })
             });
-            // listView2
-            this.listView2.Location = new Point(10, 18);
-            this.listView2.Size = new Size(250, 22);
-            this.listView2.Columns.AddRange(new ColumnHeader[] { this.columnHeader286, this.columnHeader295 });
+            // LV_028ListH
+            this.LV_028ListH.Location = new Point(10, 18);
+            this.LV_028ListH.Size = new Size(250, 22);
+            this.LV_028ListH.Columns.AddRange(new ColumnHeader[] { this.columnHeader286, this.columnHeader295 });
             this.columnHeader286.Text = "항목";
             this.columnHeader286.Width = 90;
             this.columnHeader295.Text = "값";
             this.columnHeader295.Width = 150;
-            this.listView2.View = View.Details;
-            this.listView2.HeaderStyle = ColumnHeaderStyle.Nonclickable;
-            this.listView2.Scrollable = false;
+            this.LV_028ListH.View = View.Details;
+            this.LV_028ListH.HeaderStyle = ColumnHeaderStyle.Nonclickable;
+            this.LV_028ListH.Scrollable = false;
             // Btn_CondiClearReal
             this.Btn_CondiClearReal.Location = new Point(270, 134);
             this.Btn_CondiClearReal.Size = new Size(164, 25);

@@ -128,7 +128,7 @@ public partial class Form1 : System.Windows.Forms.Form
         set;
     }
 
-    public virtual System.Windows.Forms.ListView listView2
+    public virtual System.Windows.Forms.ListView LV_028ListH
     {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         get;

@@ -832,7 +832,7 @@ namespace ChampionOpenAPI_VB
 
         private ColumnHeader _columnHeader285;
 
-        private ListView _listView2;
+        private ListView _LV_028ListH;
 
         private ColumnHeader _columnHeader286;
 

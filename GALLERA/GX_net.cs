@@ -284,7 +284,7 @@ namespace GALLERA
             string xml = this.ToXmlString();
             int p = xml.IndexOf("<PKT>");
             int end = 0;
-            string ni = "";
+            string tag = "";
             string val = "";
             while (p != -1)
             {
@@ -298,15 +298,15 @@ namespace GALLERA
                         end = xml.IndexOf(">", p + 1);
                         if (end != -1)
                         {
-                            ni = xml.Substring(p + 1, end - p - 1);
-                            if (ValueConverter.IsNullOrEmptyA(ni)) { break; }//종료조건
-                            p = xml.IndexOf("</" + ni + ">", end);
+                            tag = xml.Substring(p + 1, end - p - 1);
+                            if (ValueConverter.IsNullOrEmptyA(tag)) { break; }//종료조건
+                            p = xml.IndexOf("</" + tag + ">", end);
                             if (p != -1)
                             {
                                 val = xml.Substring(end + 1, p - end - 1);
                                 // If a tag name repeats, JObject.Add throws. The catch below then
                                 // stops the scan and returns only the pairs collected so far.
-                                json.Add(ni, val);
+                                json.Add(tag, val);
                             }
                         }
                     }
