@@ -21,8 +21,7 @@ namespace ChampionOpenAPI_VB
             string[] items = new string[8];
             items[0] = "";
             int i;
-            int loopTo1 = checked((int)(lOutRowCnt - 1L));
-            for (i = 0; i <= loopTo1; i = checked(i + 1))
+            for (i = 0; i <= lOutRowCnt - 1L; i++)
             {
                 strText = Strings.Trim(this.AxChampionCommAgent1.GetTranOutputData(this.g_sTrcode_007, "OutRec2", "SDATE", i));
                 items[1] = strText;
@@ -110,8 +109,7 @@ namespace ChampionOpenAPI_VB
             }
             string strText = "";
             string[] items = new string[] { "", "", "", "", "", "", "", "", "" };
-            int loopTo = checked((int)(lOutRowCnt - 1L));
-            for (int i = 0; i <= loopTo; i = checked(i + 1))
+            for (int i = 0; i <= lOutRowCnt - 1L; i++)
             {
                 strText = Strings.Trim(this.AxChampionCommAgent1.GetTranOutputData(this.g_sTrcode_027, "OutRec2", "SCODE", i));
                 items[1] = strText;
@@ -173,17 +171,17 @@ namespace ChampionOpenAPI_VB
             {
                 if (Strings.Len(this.g_sOldRealKey) > 0)
                 {
-                    this.AxChampionCommAgent1.UnRegisterReal(unchecked((short)154), this.g_sOldRealKey);
+                    this.AxChampionCommAgent1.UnRegisterReal(154, this.g_sOldRealKey);
                 }
                 if (Strings.Len(strRegSeq) > 0)
                 {
-                    this.AxChampionCommAgent1.RegisterReal(unchecked((short)154), strRegSeq);
+                    this.AxChampionCommAgent1.RegisterReal(154, strRegSeq);
                     this.g_sOldRealKey = strRegSeq;
                 }
             }
             else if (Strings.Len(strRegSeq) > 0)
             {
-                this.AxChampionCommAgent1.UnRegisterReal(unchecked((short)154), strRegSeq);
+                this.AxChampionCommAgent1.UnRegisterReal(154, strRegSeq);
                 this.g_sOldRealKey = "";
             }
         }

@@ -5,16 +5,14 @@ namespace ChampionOpenAPI_VB.My
     using System.ComponentModel;
     using System.ComponentModel.Design;
     using System.Diagnostics;
-    using System.Runtime.CompilerServices;
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using ChampionOpenAPI_VB;
     
     [EditorBrowsable(EditorBrowsableState.Advanced), GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
     internal sealed partial class MySettings : System.Configuration.ApplicationSettingsBase
     {
         private static bool addedHandler;
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         public MySettings()
         {
@@ -29,7 +27,7 @@ namespace ChampionOpenAPI_VB.My
             }
         }
 
-        private static MySettings defaultInstance = (MySettings)((object)(global::System.Configuration.SettingsBase.Synchronized(new MySettings())));
+        private static MySettings defaultInstance = (MySettings)global::System.Configuration.SettingsBase.Synchronized(new MySettings());
 
         public static MySettings Default
         {
@@ -37,23 +35,12 @@ namespace ChampionOpenAPI_VB.My
             {
                 if (!addedHandler)
                 {
-                    var objectLock_1 = RuntimeHelpers.GetObjectValue(addedHandlerLockObject);
-                    ObjectFlowControl.CheckForSyncLockOnValueType(objectLock_1);
-                    bool sync = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        global::System.Threading.Monitor.Enter(objectLock_1, ref sync);
                         if (!addedHandler)
                         {
                             MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
-                        }
-                    }
-                    finally
-                    {
-                        if (sync)
-                        {
-                            global::System.Threading.Monitor.Exit(objectLock_1);
                         }
                     }
                 }

@@ -21,8 +21,7 @@ namespace ChampionOpenAPI_VB.My.Resources
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    var temp = new ResourceManager("ChampionOpenAPI_VB.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new ResourceManager("ChampionOpenAPI_VB.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
