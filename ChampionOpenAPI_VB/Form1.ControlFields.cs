@@ -1,25 +1,11 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ChampionOpenAPI_VB
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-
-        /// <summary>
-        /// Starts at -1, not 0, so a zero stored here later can still be told apart from the
-        /// starting value. Field initializers run before any constructor body, so this value holds
-        /// before any constructor code or event handler can read it.
-        /// </summary>
-        int g_nVersionCheck = -1; // Check Version
-        /// <summary>
-        /// Starts false and changes only when code assigns it. It is a plain field, so nothing
-        /// updates it on its own when the login state of the control changes.
-        /// </summary>
-        bool g_bLoginYN = false; // Login or not ?
-
 
         #region Visual Studio Code
 
@@ -485,28 +471,7 @@ namespace ChampionOpenAPI_VB
         public System.Windows.Forms.Label label29;
         public System.Windows.Forms.Label label30;
         public System.Windows.Forms.Label label31;
-        public System.Windows.Forms.Label label32;
-        private System.Windows.Forms.TabPage tabPage9;
         public System.Windows.Forms.Label label23;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Label label34;
-        /// <summary>
-        /// An ActiveX control wrapped by an AxHost-derived class. AxHost requires a single-threaded
-        /// apartment thread, so create it and call it on the UI thread, and expect its events to
-        /// arrive there as well.
-        /// </summary>
-        private AxChampionCommAgentLib.AxChampionCommAgent axChampionCommAgent1;
-
-        /// <summary>
-        /// Win32 FindWindow matches a top-level window by class name, by window title, or by both.
-        /// Passing null for either one ignores that criterion, and the function returns zero when
-        /// no window matches. With no CharSet given, marshaling defaults to ANSI, so the runtime
-        /// binds to FindWindowA and converts both strings to the system ANSI code page. No access
-        /// modifier is given, so the method is private to this class.
-        /// </summary>
-        [DllImport("user32.dll", EntryPoint = "FindWindow")]
-        static extern int FindWindow(string lpClassName, string lpWindowName);
-      
         #endregion
 
     }
